@@ -93,7 +93,7 @@ public partial class invasion_script : MonoBehaviour
 
 	private IEnumerator invasion_time_start_corou()
 	{
-		this.invasion_end_chk = false;
+		invasion_end_chk = false;
 		this.invastion_time = 30;
 		for (;;)
 		{
@@ -102,18 +102,18 @@ public partial class invasion_script : MonoBehaviour
 			// counts damage upward from 0.
 			if (this.invastion_time <= 0 && this.castle_invasion_hp_now > 0m)
 			{
-				this.invasion_start_bool = false;
+				invasion_start_bool = false;
 				game_manager_script.monster_attack_act_bool = false;
 				UnityEngine.Debug.Log("!!!!!!!!!!!!!!!!! LOSE");
 				// invasion_end_chk makes sure the result coroutine starts only once.
 				// invasion_win_start sets it before its first yield, so later ticks or hits do
 				// nothing.
-				if (!this.invasion_end_chk)
+				if (!invasion_end_chk)
 				{
 					base.StartCoroutine(this.invasion_win_start(2));
 				}
 			}
-			if (!this.invasion_start_bool)
+			if (!invasion_start_bool)
 			{
 				break;
 			}
@@ -134,7 +134,7 @@ public partial class invasion_script : MonoBehaviour
 
 	private IEnumerator invasion_time_start_tower_corou()
 	{
-		this.invasion_end_chk = false;
+		invasion_end_chk = false;
 		this.invastion_time = 60;
 		for (;;)
 		{
@@ -143,15 +143,15 @@ public partial class invasion_script : MonoBehaviour
 			// which pays by floors reached.
 			if (this.invastion_time <= 0)
 			{
-				this.invasion_start_bool = false;
+				invasion_start_bool = false;
 				game_manager_script.monster_attack_act_bool = false;
 				UnityEngine.Debug.Log("!!!!!!!!!!!!!!!!! TOWER END");
-				if (!this.invasion_end_chk)
+				if (!invasion_end_chk)
 				{
 					base.StartCoroutine(this.invasion_win_start(5));
 				}
 			}
-			if (!this.invasion_start_bool)
+			if (!invasion_start_bool)
 			{
 				break;
 			}
@@ -270,7 +270,7 @@ public partial class invasion_script : MonoBehaviour
 
 	public void invasion_castle_hp_set(decimal damage)
 	{
-		if (this.invasion_start_bool)
+		if (invasion_start_bool)
 		{
 			this.castle_invasion_hp_now += damage;
 			this.invasion_castle_hp_view();
@@ -290,10 +290,10 @@ public partial class invasion_script : MonoBehaviour
 				}
 				else
 				{
-					this.invasion_start_bool = false;
+					invasion_start_bool = false;
 					game_manager_script.monster_attack_act_bool = false;
 					UnityEngine.Debug.Log("!!!!!!!!!!!!!!!!! WIN");
-					if (!this.invasion_end_chk)
+					if (!invasion_end_chk)
 					{
 						this.invasion_hp_bar.transform.localScale = new Vector3(0f, this.invasion_hp_bar.transform.localScale.y, this.invasion_hp_bar.transform.localScale.z);
 						this.invasion_battle_castle.color = new Color(1f, 1f, 1f, 0f);
@@ -345,7 +345,7 @@ public partial class invasion_script : MonoBehaviour
 		base.StartCoroutine(this.invasion_end_count_corou());
 		this.invasion_end_pop_close();
 		this.invasion_win_monster_thum.SetActive(false);
-		this.invasion_end_chk = true;
+		invasion_end_chk = true;
 		yield return new WaitForSeconds(2f);
 		game_manager_script.game_manager_script_singleton.achieve_chk_invasion(1);
 		if (num == 1)
@@ -567,7 +567,7 @@ public partial class invasion_script : MonoBehaviour
 	public void invasion_bonus_set(int time)
 	{
 		// When no gold was earned, nothing is shown and the previous bonus values stay unchanged.
-		if (this.invation_total_gold > 0L)
+		if (invation_total_gold > 0L)
 		{
 			this.invasion_bottom_icon.SetActive(true);
 			this.invasion_bonus_icon_set.SetActive(true);
@@ -576,10 +576,10 @@ public partial class invasion_script : MonoBehaviour
 			// The bonus is 20% of the run totals per unit of time. For example, 1,000 gold with
 			// time 5 gives 1,000. Products are computed in long and then scaled through float, so
 			// very large totals lose low digits.
-			this.invasion_bonus_gold = (long)((float)(this.invation_total_gold * time) * 0.2f);
+			this.invasion_bonus_gold = (long)((float)(invation_total_gold * time) * 0.2f);
 			game_manager_script.game_manager_script_singleton.number_string_change_gold((decimal)this.invasion_bonus_gold);
 			this.invasion_bonus_gold_text.text = "+" + game_manager_script.number_string;
-			this.invasion_bonus_mana = (long)((float)(this.invation_total_mana * time) * 0.2f);
+			this.invasion_bonus_mana = (long)((float)(invation_total_mana * time) * 0.2f);
 			this.invasion_bonus_mana_text.text = "+" + this.invasion_bonus_mana;
 			// The flag keeps a second pulse coroutine from starting while one is running. The
 			// click clears it.
