@@ -1582,6 +1582,9 @@ public class canvas_skill_script : MonoBehaviour
 
         // The purchase list is saved after any branch. A failed buy saves the unchanged string.
         PlayerPrefs.SetString("SKILL_BUY_STRING", game_manager_script.skill_buy_string);
+        // A bought skill is at level 1: its effect, price and info follow, as after any level change.
+        skill_damage_set();
+        text_script.text_script_singlton.skill_text_set();
 
 
         skill_up_cost_hide_chk();

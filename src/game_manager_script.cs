@@ -120,20 +120,29 @@ public class game_manager_script : MonoBehaviour
         tower_b_best_int = PlayerPrefs.GetInt("TOWER_B_BEST_INT");
         tower_c_best_int = PlayerPrefs.GetInt("TOWER_C_BEST_INT");
         tower_d_best_int = PlayerPrefs.GetInt("TOWER_D_BEST_INT");
-        skill_1_level = PlayerPrefs.GetInt("SKILL_1_LEVEL");
-        skill_2_level = PlayerPrefs.GetInt("SKILL_2_LEVEL");
-        skill_3_level = PlayerPrefs.GetInt("SKILL_3_LEVEL");
-        skill_4_level = PlayerPrefs.GetInt("SKILL_4_LEVEL");
-        skill_5_level = PlayerPrefs.GetInt("SKILL_5_LEVEL");
-        skill_6_level = PlayerPrefs.GetInt("SKILL_6_LEVEL");
-        skill_7_level = PlayerPrefs.GetInt("SKILL_7_LEVEL");
-        skill_8_level = PlayerPrefs.GetInt("SKILL_8_LEVEL");
-        skill_9_level = PlayerPrefs.GetInt("SKILL_9_LEVEL");
-        skill_10_level = PlayerPrefs.GetInt("SKILL_10_LEVEL");
         skill_buy_string = PlayerPrefs.GetString("SKILL_BUY_STRING");
+        skill_1_level = skill_level_load(1, "1");
+        skill_2_level = skill_level_load(2, "2");
+        skill_3_level = skill_level_load(3, "3");
+        skill_4_level = skill_level_load(4, "4");
+        skill_5_level = skill_level_load(5, "5");
+        skill_6_level = skill_level_load(6, "6");
+        skill_7_level = skill_level_load(7, "7");
+        skill_8_level = skill_level_load(8, "8");
+        skill_9_level = skill_level_load(9, "9");
+        skill_10_level = skill_level_load(10, "a");
         skill_set_main = PlayerPrefs.GetString("SKILL_SET_MAIN", "00000");
         skill_set_map = PlayerPrefs.GetString("SKILL_SET_MAP", "00000");
         skill_set_pvp = PlayerPrefs.GetString("SKILL_SET_PVP", "00000");
+    }
+
+    /// <summary>
+    /// A skill's saved level; a skill bought and not yet upgraded has only its purchase saved, and
+    /// is at level 1.
+    /// </summary>
+    int skill_level_load(int num, string skill_id)
+    {
+        return PlayerPrefs.GetInt("SKILL_" + num + "_LEVEL", skill_buy_string.Contains(skill_id) ? 1 : 0);
     }
 
     void Start()
@@ -181,7 +190,7 @@ public class game_manager_script : MonoBehaviour
     }
 
     /// <summary>
-    /// Opens a screen: "main", "map" (the invasion map, rebuilt on each opening) or "skill".
+    /// Opens a screen: "main", "map" (the invasion map, rebuilt on each opening), "skill" or "pvp".
     /// </summary>
     public void menu_click(string menu)
     {
@@ -202,6 +211,11 @@ public class game_manager_script : MonoBehaviour
         if (menu == "skill")
         {
             canvas_skill_canvas_skill_script.skill_pop_first_set();
+        }
+        if (menu == "pvp")
+        {
+            // The duel screen opens on the icons of the duel loadout.
+            canvas_skill_canvas_skill_script.skill_pvp_fake_set();
         }
     }
 
