@@ -151,6 +151,7 @@ public class game_manager_script : MonoBehaviour
         canvas_skill_canvas_skill_script.skill_pop_first_set();
         // The summon tab opens at tier 0 with its base price.
         monster_set_monster_script.monster_change_reset();
+        monster_set_monster_script.monster_high_name_set();
         slot_all_set();
         game_gold_set();
         game_gem_set();
@@ -268,6 +269,7 @@ public class game_manager_script : MonoBehaviour
     {
         PlayerPrefs.SetInt("TICKET_STAR", ticket_star);
         PlayerPrefs.SetInt("TICKET_RAN", ticket_ran);
+        monster_set_monster_script.ticket_number_chk();
     }
 
     public void monster_revive_scroll_set()
@@ -294,7 +296,7 @@ public class game_manager_script : MonoBehaviour
     IEnumerator notice_show(GameObject notice_obj)
     {
         notice_obj.SetActive(true);
-        yield return new WaitForSeconds(1.0f);
+        yield return new WaitForSeconds(2.0f);
         notice_obj.SetActive(false);
     }
 
