@@ -487,8 +487,7 @@ public partial class invasion_script : MonoBehaviour
             }
             else if (what == "42")
             {
-                // This stage reads the same reward field as stage 41.
-                select_pop_gold = castle_2_3_gold;
+                select_pop_gold = castle_2_4_gold;
                 castle_select_num = Random.Range(2, 6);
                 csstle_hp_num_int = 42;
                 if (game_manager_script.invasion_clear_int == 41)
@@ -908,8 +907,7 @@ public partial class invasion_script : MonoBehaviour
             }
             else if (what == "80")
             {
-                // This stage reads the same reward field as stage 79.
-                select_pop_gold = castle_3_3_gold;
+                select_pop_gold = castle_3_4_gold;
                 castle_select_num = Random.Range(2, 6);
                 csstle_hp_num_int = 80;
                 if (game_manager_script.invasion_clear_int == 79)
@@ -1327,8 +1325,7 @@ public partial class invasion_script : MonoBehaviour
             }
             else if (what == "118")
             {
-                // This stage reads the same reward field as stage 117.
-                select_pop_gold = castle_4_3_gold;
+                select_pop_gold = castle_4_4_gold;
                 castle_select_num = Random.Range(2, 6);
                 csstle_hp_num_int = 118;
                 if (game_manager_script.invasion_clear_int == 117)
@@ -1736,8 +1733,7 @@ public partial class invasion_script : MonoBehaviour
             }
             else if (what == "156")
             {
-                // This stage reads the same reward field as stage 155.
-                select_pop_gold = castle_5_3_gold;
+                select_pop_gold = castle_5_4_gold;
                 castle_select_num = Random.Range(2, 6);
                 csstle_hp_num_int = 156;
                 if (game_manager_script.invasion_clear_int == 155)

@@ -733,7 +733,7 @@ public partial class invasion_script : MonoBehaviour
 			//이미지 바꾸기
 			invasion_castle_2_33_Image.sprite = invasion_castle_sprite_script.sprite_img[2];
 			invasion_castle_2_33_gold_text.color = color_yellow;
-			invasion_castle_2_34_Image.sprite = invasion_castle_sprite_script.sprite_img[1];
+			invasion_castle_2_34_Image.sprite = invasion_castle_sprite_script.sprite_img[3];
 		}
 		if( game_manager_script.invasion_clear_int >= 72)
 		{
@@ -1355,7 +1355,7 @@ public partial class invasion_script : MonoBehaviour
             //이미지 바꾸기
             invasion_castle_4_25_Image.sprite = invasion_castle_sprite_script.sprite_img[4];
             invasion_castle_4_25_gold_text.color = color_yellow;
-            invasion_castle_4_26_Image.sprite = invasion_castle_sprite_script.sprite_img[5];
+            invasion_castle_4_26_Image.sprite = invasion_castle_sprite_script.sprite_img[1];
 
 		}
 		if( game_manager_script.invasion_clear_int >= 140)
@@ -1700,7 +1700,7 @@ public partial class invasion_script : MonoBehaviour
             //이미지 바꾸기
             invasion_castle_5_25_Image.sprite = invasion_castle_sprite_script.sprite_img[4];
             invasion_castle_5_25_gold_text.color = color_yellow;
-            invasion_castle_5_26_Image.sprite = invasion_castle_sprite_script.sprite_img[5];
+            invasion_castle_5_26_Image.sprite = invasion_castle_sprite_script.sprite_img[1];
 		}
 		if( game_manager_script.invasion_clear_int >= 178)
 		{		

@@ -98,9 +98,9 @@ public partial class invasion_script : MonoBehaviour
 		for (;;)
 		{
 			this.invasion_time_text.text = this.invastion_time.ToString();
-			// A castle loss only fires when the time is up and some damage has been dealt. hp_now
-			// counts damage upward from 0.
-			if (this.invastion_time <= 0 && this.castle_invasion_hp_now > 0m)
+			// A castle loss fires when the time is up and the castle still stands. hp_now counts
+			// damage upward from 0 toward hp_max.
+			if (this.invastion_time <= 0 && this.castle_invasion_hp_now < this.castle_invasion_hp_max)
 			{
 				invasion_start_bool = false;
 				game_manager_script.monster_attack_act_bool = false;

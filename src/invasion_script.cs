@@ -493,7 +493,7 @@ public partial class invasion_script : MonoBehaviour
     bool chk_tower_battle = false;
     public Text tower_a_best_text, tower_b_best_text, tower_c_best_text, tower_d_best_text;
 
-    bool first_map_view_bool = true;
+    bool first_map_view_bool = false;
 
     /// <summary>
     /// A Color that is never assigned is transparent black, with all four components at 0, so it
