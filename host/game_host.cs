@@ -47,6 +47,7 @@ public class game_host
     public readonly string save_path;
     public readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
     readonly List<KeyValuePair<string, object>> screen_objects = new List<KeyValuePair<string, object>>();
+    int places;
     // Each thing on screen: the state compared, and the line printed when it changes.
     Dictionary<string, (string state, string line)> last_screen = new Dictionary<string, (string, string)>();
 
@@ -136,6 +137,10 @@ public class game_host
         }
         if (type != typeof(GameObject) && !type.IsSubclassOf(typeof(Component))) return null;
         var scene_object = new GameObject(name);
+        // A Transform field is a place the scene sets: each gets a blank placeholder place,
+        // 100 apart in the order of the script's fields.
+        if (type == typeof(Transform))
+            scene_object.transform.localPosition = new Vector3(100f * ++places, 0f, 0f);
         if (hidden_at_start.Any(pattern => matches(name, pattern))) scene_object.SetActive(false);
         object value = type == typeof(GameObject) ? scene_object
             : type == typeof(Transform) ? scene_object.transform
