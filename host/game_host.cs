@@ -27,12 +27,14 @@ public class game_host
     {
         "canvas_skill_script.skill_set_info_obj", "canvas_skill_script.black_bg_arrow",
         "game_manager_script.canvas_invasion", "game_manager_script.canvas_skill", "game_manager_script.canvas_sleep",
-        "game_manager_script.*_not_enough_obj", "game_manager_script.battle_point_no_obj",
+        "game_manager_script.gold_not_enough_obj", "game_manager_script.revive_scroll_not_enough_obj",
+        "game_manager_script.battle_point_no_obj",
         "game_manager_script.black_bg_all", "game_manager_script.invasion_get_gold_obj",
         "invasion_script.invasion_win_monster_thum", "invasion_script.pop_monster_obj", "invasion_script.monster_invasion_spine",
         "invasion_script.invasion_bg", "invasion_script.invasion_battle_set", "invasion_script.invasion_pop",
         "invasion_script.canvas_celebration", "invasion_script.invasion_win_pop", "invasion_script.canvas_invasion_lose",
-        "invasion_script.tower_pop_obj", "invasion_script.tower_?_obj", "invasion_script.invasion_skill_chk_obj",
+        "invasion_script.tower_pop_obj", "invasion_script.tower_a_obj", "invasion_script.tower_b_obj",
+        "invasion_script.tower_c_obj", "invasion_script.tower_d_obj", "invasion_script.invasion_skill_chk_obj",
         "invasion_script.invasion_end_pop_obj", "invasion_script.invasion_zone_clear_pop", "invasion_script.invasion_win_tower_pop",
         "invasion_script.invasion_bonus_icon_set", "invasion_script.invasion_bottom_icon",
         "invasion_script.invasion_bonus_particle_canvas_obj", "invasion_script.invasoin_bonus_text_set",
@@ -141,22 +143,13 @@ public class game_host
         // 100 apart in the order of the script's fields.
         if (type == typeof(Transform))
             scene_object.transform.localPosition = new Vector3(100f * ++places, 0f, 0f);
-        if (hidden_at_start.Any(pattern => matches(name, pattern))) scene_object.SetActive(false);
+        if (hidden_at_start.Any(hidden => hidden.EndsWith("*") ? name.StartsWith(hidden.TrimEnd('*'), StringComparison.Ordinal) : name == hidden))
+            scene_object.SetActive(false);
         object value = type == typeof(GameObject) ? scene_object
             : type == typeof(Transform) ? scene_object.transform
             : typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(scene_object, null);
         screen_objects.Add(new KeyValuePair<string, object>(name, value));
         return value;
-    }
-
-    static bool matches(string name, string pattern)
-    {
-        if (pattern.EndsWith("*")) return name.StartsWith(pattern.TrimEnd('*'), StringComparison.Ordinal);
-        if (pattern.Contains("*")) return name.StartsWith(pattern.Substring(0, pattern.IndexOf('*')), StringComparison.Ordinal)
-            && name.EndsWith(pattern.Substring(pattern.IndexOf('*') + 1), StringComparison.Ordinal);
-        if (pattern.Contains("?")) return name.Length == pattern.Length
-            && name.Where((c, i) => pattern[i] == '?' || pattern[i] == c).Count() == name.Length;
-        return name == pattern;
     }
 
     /// <summary>

@@ -49,13 +49,6 @@ namespace UnityEngine
             return component;
         }
 
-        public T GetComponent<T>() where T : Component
-        {
-            foreach (var component in components)
-                if (component is T found) return found;
-            return transform as T;
-        }
-
         // Unity runs Awake when a component's object is first active: on AddComponent, or on the
         // first SetActive(true) of an object that the scene left inactive.
         void awake_all()
@@ -77,7 +70,6 @@ namespace UnityEngine
     {
         public Vector3 localPosition;
         public Vector3 localScale = new Vector3(1f, 1f, 1f);
-        public Vector3 position { get => localPosition; set => localPosition = value; }
     }
 
     public class MonoBehaviour : Component
@@ -128,10 +120,8 @@ namespace UnityEngine
 
         public static void InitState(int seed) => generator = new System.Random(seed);
 
-        // The int form leaves max out; the float form may return max.
+        // max is left out.
         public static int Range(int min, int max) => max > min ? generator.Next(min, max) : min;
-
-        public static float Range(float min, float max) => min + (max - min) * (float)generator.NextDouble();
     }
 
     public static class Time
@@ -182,8 +172,6 @@ namespace UnityEngine
 
         public static float GetFloat(string key, float defaultValue = 0f) =>
             values.TryGetValue(key, out var value) && value is float found ? found : defaultValue;
-
-        public static void SetFloat(string key, float value) => values[key] = value;
 
         public static string GetString(string key, string defaultValue = "") =>
             values.TryGetValue(key, out var value) && value is string found ? found : defaultValue;
