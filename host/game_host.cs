@@ -108,7 +108,7 @@ public class game_host
         {
             var scene_object = new GameObject(type.Name);
             scene_object.SetActive(false);
-            scripts.Add(add_component(scene_object, type));
+            scripts.Add((MonoBehaviour)add_component(scene_object, type));
         }
         foreach (var behaviour in scripts)
             foreach (var field in behaviour.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
@@ -120,8 +120,8 @@ public class game_host
         return changes();
     }
 
-    static MonoBehaviour add_component(GameObject scene_object, Type type) =>
-        (MonoBehaviour)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(scene_object, null);
+    static Component add_component(GameObject scene_object, Type type) =>
+        (Component)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(scene_object, null);
 
     /// <summary>
     /// What a scene would have assigned to the field: one of the scene's scripts, or a new object.
@@ -147,7 +147,7 @@ public class game_host
             scene_object.SetActive(false);
         object value = type == typeof(GameObject) ? scene_object
             : type == typeof(Transform) ? scene_object.transform
-            : typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(scene_object, null);
+            : add_component(scene_object, type);
         screen_objects.Add(new KeyValuePair<string, object>(name, value));
         return value;
     }
@@ -161,7 +161,8 @@ public class game_host
         var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
         if (parts.Length == 2 && parts[0] == "wait")
         {
-            player_loop.advance(float.Parse(parts[1], CultureInfo.InvariantCulture));
+            if (float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds)) player_loop.advance(seconds);
+            else Console.Error.WriteLine("not a number of seconds: " + line);
             return changes();
         }
         var target = scripts.FirstOrDefault(s => parts.Length > 1 && s.GetType().Name == parts[0]);
