@@ -5,11 +5,9 @@ public class invasion_tests
 {
     const string strong_slot = "int SLOT_1_MONSTER_NUM 5|string SLOT_1_MONSTER_POWER 1500000";
 
-    static game_host start(params string[] save_lines) => play.start(string.Join("|", save_lines).Split('|'));
-
     static game_host map(params string[] save_lines)
     {
-        var host = start(save_lines);
+        var host = play.start(save_lines);
         host.run_line("game_manager_script menu_click map");
         return host;
     }
@@ -17,7 +15,7 @@ public class invasion_tests
     [Fact]
     public void the_map_shows_the_cleared_castles_their_income_and_the_arrow_over_the_next()
     {
-        var host = start("int INVASION_CLEAR_INT 3");
+        var host = play.start("int INVASION_CLEAR_INT 3");
         var screen = host.run_line("game_manager_script menu_click map");
         Assert.Contains("invasion_script.invasion_castle_1_1_gold_text \"15\"", screen);
         Assert.Contains("invasion_script.invasion_castle_1_2_gold_text \"Get\"", screen);
@@ -116,7 +114,7 @@ public class invasion_tests
     [Fact]
     public void a_zone_cleared_pays_its_gems_once()
     {
-        var host = start("int INVASION_CLEAR_INT 76", "int INVASION_CLEAR_ZONE_INT 1");
+        var host = play.start("int INVASION_CLEAR_INT 76", "int INVASION_CLEAR_ZONE_INT 1");
         var screen = host.run_line("game_manager_script menu_click map");
         Assert.Contains("invasion_script.invasion_zone_clear_pop_gem_text \"1000\"", screen);
         Assert.Equal(1000, game_manager_script.gem_total);
@@ -130,7 +128,7 @@ public class invasion_tests
     public void the_income_is_paid_every_60_seconds_and_time_away_as_a_bonus()
     {
         var away = System.DateTime.UtcNow.AddMinutes(-10).ToString("o");
-        var host = start("int INVASION_CLEAR_INT 3", "string INTERNET_TIME " + away);
+        var host = play.start("int INVASION_CLEAR_INT 3", "string INTERNET_TIME " + away);
         Assert.Contains("invasion_script.invasion_bonus_gold_text \"+90\"", host.run_line("game_manager_script menu_click map"));
         host.run_line("invasion_script invasion_bonus_click");
         Assert.Equal(90m, game_manager_script.gold_total);

@@ -5,12 +5,10 @@ public class monster_tests
 {
     const string slots = "int SLOT_1_MONSTER_NUM 5|string SLOT_1_MONSTER_POWER 300|int SLOT_2_MONSTER_NUM 4|string SLOT_2_MONSTER_POWER 200";
 
-    static game_host start(params string[] save_lines) => play.start(string.Join("|", save_lines).Split('|'));
-
     [Fact]
     public void a_summon_takes_its_price_and_raises_the_tier_and_a_failure_drops_to_tier_0()
     {
-        var host = start("string GOLD_TOTAL 1000", slots);
+        var host = play.start("string GOLD_TOTAL 1000", slots);
         var screen = host.run_line("monster_script monster_gate_tab");
         Assert.Equal(970m, game_manager_script.gold_total);
         Assert.Contains("monster_script.monster_name_main_text \"Slime\"", screen);
@@ -29,7 +27,7 @@ public class monster_tests
     [Fact]
     public void auto_summon_climbs_to_the_target_picked_in_the_library()
     {
-        var host = start("string GOLD_TOTAL 100000", "int MONSTER_HIGH_NUM 5", slots);
+        var host = play.start("string GOLD_TOTAL 100000", "int MONSTER_HIGH_NUM 5", slots);
         monster_script.monster_win_rate_plus = 100;
         Assert.Contains("library_script.monster_auto_thum_obj shown", host.run_line("library_script monster_auto_select 4"));
         host.run_line("monster_script monster_auto_tab_start");
@@ -42,7 +40,7 @@ public class monster_tests
     [Fact]
     public void a_revive_spends_scrolls_for_the_lost_tier()
     {
-        var host = start("string GOLD_TOTAL 100000", "int MONSTER_HIGH_NUM 20", "int MONSTER_REVIVE_SCROLL 10", slots);
+        var host = play.start("string GOLD_TOTAL 100000", "int MONSTER_HIGH_NUM 20", "int MONSTER_REVIVE_SCROLL 10", slots);
         monster_script.monster_num = 11;
         monster_script.monster_win_rate_plus = 100;
         Assert.Contains("monster_script.monster_revive_scroll_text \"4\"", host.run_line("monster_script monster_gate_tab"));
@@ -58,7 +56,7 @@ public class monster_tests
     [Fact]
     public void a_reroll_keeps_tier_and_grade_and_spends_the_shown_gems_or_mana()
     {
-        var host = start("string GEM_TOTAL 500", "string MANA_TOTAL 5000", slots);
+        var host = play.start("string GEM_TOTAL 500", "string MANA_TOTAL 5000", slots);
         monster_script.monster_num = 20;
         monster_script.monster_select_num = 20;
         monster_script.monster_new_star = 4;
@@ -78,7 +76,7 @@ public class monster_tests
     [Fact]
     public void a_sale_pays_the_shown_gold_up_to_tier_43_and_mana_from_tier_44()
     {
-        var host = start("string GEM_TOTAL 1000", slots);
+        var host = play.start("string GEM_TOTAL 1000", slots);
         monster_script.monster_num = 10;
         monster_script.monster_select_num = 10;
         monster_script.monster_new_star = 3;
@@ -101,7 +99,7 @@ public class monster_tests
     [Fact]
     public void a_star_ticket_gives_grade_3_to_5_and_a_random_ticket_any_grade()
     {
-        var host = start("int TICKET_STAR 2", "int TICKET_RAN 1", "int MONSTER_HIGH_NUM 10", slots);
+        var host = play.start("int TICKET_STAR 2", "int TICKET_RAN 1", "int MONSTER_HIGH_NUM 10", slots);
         var screen = host.run_line("monster_script ticket_star_click");
         Assert.Contains("monster_script.ticket_star_text \"1\"", screen);
         Assert.InRange(monster_script.monster_new_star, 3, 5);
@@ -116,7 +114,7 @@ public class monster_tests
     [Fact]
     public void slot_monsters_hit_and_drop_gold_and_the_idle_screen_shows_their_damage_per_second()
     {
-        var host = start("string GOLD_TOTAL 0", slots);
+        var host = play.start("string GOLD_TOTAL 0", slots);
         var screen = host.run_line("monster_script monster_atk_start_set");
         screen.AddRange(host.run_line("wait 3"));
         Assert.Contains(screen, line => line.StartsWith("damage_num_script.damage_num_text"));
@@ -137,7 +135,7 @@ public class monster_tests
     [Fact]
     public void a_new_best_monster_shows_its_icon_and_name_and_is_kept()
     {
-        var host = start(slots);
+        var host = play.start(slots);
         game_manager_script.monster_high_num = 8;
         var screen = host.run_line("monster_script new_monster_get");
         Assert.Contains("monster_script.library_new_icon shown", screen);
@@ -168,7 +166,7 @@ public class monster_tests
     [Fact]
     public void the_win_chance_adds_the_level_bonus_and_the_misses_up_to_100()
     {
-        var host = start("string GOLD_TOTAL 100000000000000000", "int MONSTER_HIGH_NUM 47", "int PLAYER_LV 120", slots);
+        var host = play.start("string GOLD_TOTAL 100000000000000000", "int MONSTER_HIGH_NUM 47", "int PLAYER_LV 120", slots);
         foreach (var (tier, misses, chance) in new[] { (25, 5, 57), (40, 0, 22), (1, 0, 100), (45, 20, 37), (10, 20, 100) })
         {
             monster_script.monster_num = tier;
@@ -181,7 +179,7 @@ public class monster_tests
     [Fact]
     public void the_grade_roll_follows_its_cut_offs_and_is_1_for_a_new_player()
     {
-        var host = start("string GOLD_TOTAL 100000000", "int PLAYER_LV 10", slots);
+        var host = play.start("string GOLD_TOTAL 100000000", "int PLAYER_LV 10", slots);
         var tab = host.script<monster_script>();
         var grades = new int[6];
         Random.InitState(42);
@@ -199,7 +197,7 @@ public class monster_tests
         Assert.InRange(grades[3], 30, 75);
         Assert.InRange(grades[4] + grades[5], 3, 25);
 
-        host = start("string GOLD_TOTAL 100000000", "int PLAYER_LV 9");
+        host = play.start("string GOLD_TOTAL 100000000", "int PLAYER_LV 9");
         for (int i = 0; i < 100; i++)
         {
             monster_script.monster_num = 1;
@@ -212,7 +210,7 @@ public class monster_tests
     [Fact]
     public void the_revive_cost_grows_with_the_tier_and_is_at_least_1()
     {
-        var host = start("string GOLD_TOTAL 100000000000000000", "int MONSTER_HIGH_NUM 47", slots);
+        var host = play.start("string GOLD_TOTAL 100000000000000000", "int MONSTER_HIGH_NUM 47", slots);
         foreach (var (tier, cost) in new[] { (5, "1"), (12, "4"), (33, "69"), (38, "112"), (43, "165"), (45, "210") })
         {
             monster_script.monster_num = tier - 1;
@@ -225,7 +223,7 @@ public class monster_tests
     [Fact]
     public void short_of_gold_gems_mana_or_scrolls_nothing_is_spent()
     {
-        var host = start("string GOLD_TOTAL 10", "int MONSTER_HIGH_NUM 20", slots);
+        var host = play.start("string GOLD_TOTAL 10", "int MONSTER_HIGH_NUM 20", slots);
         Assert.Contains("game_manager_script.gold_not_enough_obj shown", host.run_line("monster_script monster_gate_tab"));
         Assert.Equal(10m, game_manager_script.gold_total);
         Assert.Equal(0, monster_script.monster_num);

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 // The game keeps its state in statics: one test at a time.
@@ -8,14 +9,15 @@ using Xunit;
 static class play
 {
     /// <summary>
-    /// Starts the game through the host on a new save holding these lines ("int KEY 5").
+    /// Starts the game through the host on a new save holding these lines ("int KEY 5"; a line
+    /// may hold several, joined by |).
     /// </summary>
     public static game_host start(params string[] save_lines) => start(out _, save_lines);
 
     public static game_host start(out List<string> screen, params string[] save_lines)
     {
         string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        File.WriteAllLines(path, save_lines);
+        File.WriteAllLines(path, save_lines.SelectMany(line => line.Split('|')));
         var host = new game_host(path);
         screen = host.start();
         return host;
