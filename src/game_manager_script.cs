@@ -200,6 +200,11 @@ public class game_manager_script : MonoBehaviour
         canvas_main.SetActive(menu == "main");
         canvas_invasion.SetActive(menu == "map");
         canvas_skill.SetActive(menu == "skill");
+        if (menu == "main")
+        {
+            // The slots attack on the main screen; a battle's end stops them.
+            monster_set_monster_script.monster_atk_start_set();
+        }
         if (menu == "map")
         {
             invasion_manager_invasion_script.set_invasion();

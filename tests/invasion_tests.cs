@@ -153,6 +153,11 @@ public class invasion_tests
         Assert.False(invasion_script.invasion_start_bool);
         Assert.False(UnityEngine.Advertisements.ad_banner.shown);
         Assert.Equal(0, game_manager_script.invasion_clear_int);
+
+        decimal gold = game_manager_script.gold_total;
+        host.run_line("game_manager_script menu_click main");
+        host.run_line("wait 5");
+        Assert.True(game_manager_script.gold_total > gold);
     }
 
     [Fact]

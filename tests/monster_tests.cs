@@ -3,7 +3,8 @@ using Xunit;
 
 public class monster_tests
 {
-    const string slots = "int SLOT_1_MONSTER_NUM 5|string SLOT_1_MONSTER_POWER 300|int SLOT_2_MONSTER_NUM 4|string SLOT_2_MONSTER_POWER 200";
+    // Monsters in two slots, with no power: their hits, from the start on, pay no gold.
+    const string slots = "int SLOT_1_MONSTER_NUM 5|int SLOT_2_MONSTER_NUM 4";
 
     [Fact]
     public void a_summon_takes_its_price_and_raises_the_tier_and_a_failure_drops_to_tier_0()
@@ -112,20 +113,20 @@ public class monster_tests
     }
 
     [Fact]
-    public void slot_monsters_hit_and_drop_gold_and_the_idle_screen_shows_their_damage_per_second()
+    public void slot_monsters_attack_from_the_start_drop_gold_and_the_idle_screen_shows_their_damage_per_second()
     {
-        var host = play.start("string GOLD_TOTAL 0", slots);
-        var screen = host.run_line("monster_script monster_atk_start_set");
-        screen.AddRange(host.run_line("wait 3"));
+        var host = play.start("string GOLD_TOTAL 0", slots, "string SLOT_1_MONSTER_POWER 300|string SLOT_2_MONSTER_POWER 200");
+        var screen = host.run_line("wait 3");
         Assert.Contains(screen, line => line.StartsWith("damage_num_script.damage_num_text"));
         Assert.Contains(screen, line => line.StartsWith("effect_manager.particle_hit_ParticleSystem moved"));
         Assert.True(game_manager_script.gold_total >= 250m);
 
-        screen = host.run_line("wait 65");
+        screen = host.run_line("wait 97");
         Assert.Equal("wait_ad", game_manager_script.game_state);
         Assert.Contains("game_manager_script.canvas_sleep shown", screen);
         Assert.Contains("monster_script.wait_monster_name_1 \"Skelton\"", screen);
         Assert.NotEqual("Wait...", host.script<monster_script>().dps_all_atk_text.text);
+        Assert.NotEqual("0", host.script<monster_script>().dps_all_atk_text.text);
 
         host.run_line("game_manager_script menu_click main");
         Assert.Equal("main", game_manager_script.game_state);
