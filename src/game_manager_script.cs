@@ -161,6 +161,16 @@ public class game_manager_script : MonoBehaviour
         battle_point_view();
         menu_click("main");
         StartCoroutine(GetInternetTime());
+        StartCoroutine(invasion_total_first_set());
+    }
+
+    /// <summary>
+    /// Works out the invasion income once every script has started and the castle rewards are set.
+    /// </summary>
+    IEnumerator invasion_total_first_set()
+    {
+        yield return null;
+        invasion_manager_invasion_script.set_invasion();
     }
 
     void FixedUpdate()

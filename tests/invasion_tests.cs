@@ -140,6 +140,15 @@ public class invasion_tests
     }
 
     [Fact]
+    public void the_income_is_paid_from_the_start_without_opening_the_map()
+    {
+        var host = play.start("int INVASION_CLEAR_INT 16", "string GOLD_TOTAL 1000");
+        host.run_line("wait 61");
+        Assert.Equal("3025", PlayerPrefs.GetString("GOLD_TOTAL"));
+        Assert.Equal("3.02K", host.script<game_manager_script>().game_gold_text.text);
+    }
+
+    [Fact]
     public void a_battle_quit_returns_to_the_map_without_progress()
     {
         var host = map(strong_slot.Replace("1500000", "1"));
