@@ -417,7 +417,11 @@ public class game_manager_script : MonoBehaviour
                 yield return new WaitForSeconds(1.0f);
                 battle_point_remaider_int -= 1;
             }
-            battle_point += 1;
+            // The points may have filled up meanwhile (a tutorial's gift), which ends the countdown.
+            if (battle_point < 5)
+            {
+                battle_point += 1;
+            }
             battle_point_view();
         }
         battle_point_start_bool = false;

@@ -184,4 +184,15 @@ public class invasion_tests
         Assert.Equal("1 / 5", host.script<invasion_script>().battle_point_text.text);
         Assert.Equal(1, PlayerPrefs.GetInt("BATTLE_POINT"));
     }
+
+    [Fact]
+    public void the_refill_adds_no_point_past_5_when_the_first_tutorial_fills_them()
+    {
+        var host = play.start("int BATTLE_POINT 4");
+        host.run_line("wait 601");
+        host.run_line("game_manager_script menu_click map");
+        Assert.Equal("5 / 5", host.script<invasion_script>().battle_point_text.text);
+        Assert.Equal("5 / 5", host.script<game_manager_script>().game_battle_point_text.text);
+        Assert.Equal(5, PlayerPrefs.GetInt("BATTLE_POINT"));
+    }
 }
