@@ -152,13 +152,13 @@ public class game_manager_script : MonoBehaviour
         // The summon tab opens at tier 0 with its base price.
         monster_set_monster_script.monster_change_reset();
         monster_set_monster_script.monster_high_name_set();
-        slot_all_set();
         game_gold_set();
         game_gem_set();
         game_mana_set();
         monster_revive_scroll_set();
         // Below 5 battle points this also starts the refill.
         battle_point_view();
+        // The main screen reads the slots back from the save and starts their attacks.
         menu_click("main");
         StartCoroutine(GetInternetTime());
         StartCoroutine(invasion_total_first_set());
