@@ -2137,8 +2137,8 @@ public partial class invasion_script : MonoBehaviour
             text_script.text_script_singlton.monster_name_set(monster_new_get_number);
             pop_monster_name_text.text = text_script.select_monster_name;
 
-            // Monster stages use title sprite 1, and all other castles use 0. The mana and tower
-            // branches leave the title as it was set by the last tap.
+            // Monster stages use title sprite 1, and all other castles use 0. The tower branch
+            // leaves the title as it was set by the last tap.
             invasion_top_title_Image.sprite = invasion_top_title_sprite_script.sprite_img[1];
 
 
@@ -2154,6 +2154,7 @@ public partial class invasion_script : MonoBehaviour
 
             invasion_pop_mana_icon_obj.SetActive(true);
             tower_pop_obj.SetActive(false);
+            invasion_top_title_Image.sprite = invasion_top_title_sprite_script.sprite_img[0];
         }
         else if (castle_select_string == "a" || castle_select_string == "b" || castle_select_string == "c" || castle_select_string == "d")
         {

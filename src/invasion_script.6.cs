@@ -1960,10 +1960,10 @@ public partial class invasion_script : MonoBehaviour
         }
         else
         {
-            // Only towers a, b and c are switched here.
             tower_a_obj.SetActive(false);
             tower_b_obj.SetActive(false);
             tower_c_obj.SetActive(false);
+            tower_d_obj.SetActive(false);
             // This is the starting layout. Each zone button's index matches the one used for that
             // zone while it is still ahead of the player.
             zone_btn_1_Image.sprite = zone_Image_sprite_script.sprite_img[4];

@@ -3052,7 +3052,8 @@ public class monster_script : MonoBehaviour
         yield return new WaitForSeconds(monster_1_first_attack_time);
         
         // The slot is checked once, after the first delay. A slot emptied later keeps the loop
-        // running until the attack flag goes false.
+        // running until the attack flag goes false. Every way out clears the start flag, so
+        // monster_atk_start_set can start the slot again.
         if (game_manager_script.slot_1_monster_num != 0)
         {
             while (true)
@@ -3172,6 +3173,7 @@ public class monster_script : MonoBehaviour
 
             }
         }
+        monster_1_atk_start_bool = false;
 
 
 
@@ -3288,6 +3290,7 @@ public class monster_script : MonoBehaviour
                 }
             }
         }
+        monster_2_atk_start_bool = false;
 
 
 
@@ -3406,6 +3409,7 @@ public class monster_script : MonoBehaviour
                 }
             }
         }
+        monster_3_atk_start_bool = false;
     }
     /// <summary>
     /// Same cycle as monster_1_atk_start, using slot 4's fields and hit point.
@@ -3520,6 +3524,7 @@ public class monster_script : MonoBehaviour
 
             }
         }
+        monster_4_atk_start_bool = false;
 
 
 
@@ -3638,6 +3643,7 @@ public class monster_script : MonoBehaviour
                 }
             }
         }
+        monster_5_atk_start_bool = false;
     }
     /// <summary>
     /// Same cycle as monster_1_atk_start, using slot 6's fields and hit point.
@@ -3753,6 +3759,7 @@ public class monster_script : MonoBehaviour
                 }
             }
         }
+        monster_6_atk_start_bool = false;
     }
     /// <summary>
     /// Same cycle as monster_1_atk_start, using slot 7's fields and hit point.
@@ -3867,6 +3874,7 @@ public class monster_script : MonoBehaviour
                 }
             }
         }
+        monster_7_atk_start_bool = false;
     }
     /// <summary>
     /// Same cycle as monster_1_atk_start, using slot 8's fields and hit point.
@@ -3982,6 +3990,7 @@ public class monster_script : MonoBehaviour
 
             }
         }
+        monster_8_atk_start_bool = false;
     }
 
     /// <summary>
@@ -4108,12 +4117,13 @@ public class monster_script : MonoBehaviour
             if (game_manager_script.game_state == "wait_ad" && game_manager_script.slot_1_monster_num != 0)
             {
                 sleep_slot_1_obj.SetActive(true);
-                // Once more than 60 s are counted, the sum is divided by 60 and the count
-                // restarts, which keeps the sum from growing without limit. Example: a sum of 6300
-                // at count 63 becomes 105, and the count becomes 3 after the add below.
+                // Once more than 60 s are counted, the sum is cut to 3 s at its average and the
+                // count restarts, which keeps the sum from growing without limit. Example: a sum
+                // of 6600 at count 63 (66 s with this pass) becomes 300, and the count becomes 3
+                // after the add below, so the shown average stays 100.
                 if (slot_1_num_average > 60)
                 {
-                    slot_1_atk_average /= 60;
+                    slot_1_atk_average = slot_1_atk_average / (slot_1_num_average + 3) * 3;
                     slot_1_num_average = 0;
                 }               
 
@@ -4140,7 +4150,7 @@ public class monster_script : MonoBehaviour
                 sleep_slot_2_obj.SetActive(true);
                 if (slot_2_num_average > 60)
                 {
-                    slot_2_atk_average /= 60;
+                    slot_2_atk_average = slot_2_atk_average / (slot_2_num_average + 3) * 3;
                     slot_2_num_average = 0;
                 }
 
@@ -4162,7 +4172,7 @@ public class monster_script : MonoBehaviour
                 sleep_slot_3_obj.SetActive(true);
                 if (slot_3_num_average > 60)
                 {
-                    slot_3_atk_average /= 60;
+                    slot_3_atk_average = slot_3_atk_average / (slot_3_num_average + 3) * 3;
                     slot_3_num_average = 0;
                 }
 
@@ -4185,7 +4195,7 @@ public class monster_script : MonoBehaviour
                 sleep_slot_4_obj.SetActive(true);
                 if (slot_4_num_average > 60)
                 {
-                    slot_4_atk_average /= 60;
+                    slot_4_atk_average = slot_4_atk_average / (slot_4_num_average + 3) * 3;
                     slot_4_num_average = 0;
                 }
 
@@ -4206,7 +4216,7 @@ public class monster_script : MonoBehaviour
                 sleep_slot_5_obj.SetActive(true);
                 if (slot_5_num_average > 60)
                 {
-                    slot_5_atk_average /= 60;
+                    slot_5_atk_average = slot_5_atk_average / (slot_5_num_average + 3) * 3;
                     slot_5_num_average = 0;
                 }
 
@@ -4229,7 +4239,7 @@ public class monster_script : MonoBehaviour
                 sleep_slot_6_obj.SetActive(true);
                 if (slot_6_num_average > 60)
                 {
-                    slot_6_atk_average /= 60;
+                    slot_6_atk_average = slot_6_atk_average / (slot_6_num_average + 3) * 3;
                     slot_6_num_average = 0;
                 }
 
@@ -4251,7 +4261,7 @@ public class monster_script : MonoBehaviour
                 sleep_slot_7_obj.SetActive(true);
                 if (slot_7_num_average > 60)
                 {
-                    slot_7_atk_average /= 60;
+                    slot_7_atk_average = slot_7_atk_average / (slot_7_num_average + 3) * 3;
                     slot_7_num_average = 0;
                 }
 
@@ -4273,7 +4283,7 @@ public class monster_script : MonoBehaviour
                 sleep_slot_8_obj.SetActive(true);
                 if (slot_8_num_average > 60)
                 {
-                    slot_8_atk_average /= 60;
+                    slot_8_atk_average = slot_8_atk_average / (slot_8_num_average + 3) * 3;
                     slot_8_num_average = 0;
                 }
 

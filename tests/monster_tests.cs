@@ -134,6 +134,21 @@ public class monster_tests
     }
 
     [Fact]
+    public void a_slot_emptied_before_its_first_hit_attacks_again_once_filled()
+    {
+        var host = play.start("string GOLD_TOTAL 0", "int SLOT_1_MONSTER_NUM 5|string SLOT_1_MONSTER_POWER 300");
+        PlayerPrefs.SetInt("SLOT_1_MONSTER_NUM", 0);
+        game_manager_script.game_manager_script_singleton.slot_all_set();
+        host.run_line("wait 3");
+        Assert.Equal(0m, game_manager_script.gold_total);
+
+        PlayerPrefs.SetInt("SLOT_1_MONSTER_NUM", 5);
+        host.run_line("game_manager_script menu_click main");
+        host.run_line("wait 5");
+        Assert.True(game_manager_script.gold_total >= 300m);
+    }
+
+    [Fact]
     public void a_new_best_monster_shows_its_icon_and_name_and_is_kept()
     {
         var host = play.start(slots);
