@@ -215,7 +215,7 @@ public partial class invasion_script : MonoBehaviour
 			// Each cleared floor adds half the base HP to the next one's maximum. tower_clear_int
 			// starts at 4 for floor 1, so floor 3 (clear_int 6) on map 1 needs 2,000,000 +
 			// 2,000,000 × 2 × 0.5 = 4,000,000 damage.
-			this.castle_invasion_hp_max = this.tower_hp_basic + this.tower_hp_basic * ((decimal)(this.tower_clear_int - 4) * 0.5m);
+			this.castle_invasion_hp_max = this.tower_hp_basic + this.tower_hp_basic * ((this.tower_clear_int - 4) * 0.5m);
 			this.castle_invasion_hp_now = 0m;
 			this.invasion_castle_hp_view();
 			// The four tower pieces are reused in a cycle. The piece just cleared is chosen by
@@ -410,8 +410,8 @@ public partial class invasion_script : MonoBehaviour
 			{
 				// Rewards scale with floors reached. On map 1, floor 5 pays 5 × 500,000 =
 				// 2,500,000 gold and 5 × 20 = 100 mana.
-				this.tower_get_gold = (decimal)(this.tower_clear_int - 3) * 500000m;
-				this.tower_get_mana = (long)(this.tower_clear_int - 3) * 20L;
+				this.tower_get_gold = (this.tower_clear_int - 3) * 500000m;
+				this.tower_get_mana = (this.tower_clear_int - 3) * 20L;
 				// The best floor per map is stored only when it is beaten. A shorter run never
 				// lowers it.
 				if (game_manager_script.tower_a_best_int < this.tower_clear_int - 3)
@@ -422,8 +422,8 @@ public partial class invasion_script : MonoBehaviour
 			}
 			if (this.chk_invasion_map_num == 2)
 			{
-				this.tower_get_gold = (decimal)(this.tower_clear_int - 3) * 50000000m;
-				this.tower_get_mana = (long)(this.tower_clear_int - 3) * 100L;
+				this.tower_get_gold = (this.tower_clear_int - 3) * 50000000m;
+				this.tower_get_mana = (this.tower_clear_int - 3) * 100L;
 				if (game_manager_script.tower_b_best_int < this.tower_clear_int - 3)
 				{
 					game_manager_script.tower_b_best_int = this.tower_clear_int - 3;
@@ -432,8 +432,8 @@ public partial class invasion_script : MonoBehaviour
 			}
 			if (this.chk_invasion_map_num == 3)
 			{
-				this.tower_get_gold = (decimal)(this.tower_clear_int - 3) * 5000000000m;
-				this.tower_get_mana = (long)(this.tower_clear_int - 3) * 200L;
+				this.tower_get_gold = (this.tower_clear_int - 3) * 5000000000m;
+				this.tower_get_mana = (this.tower_clear_int - 3) * 200L;
 				if (game_manager_script.tower_c_best_int < this.tower_clear_int - 3)
 				{
 					game_manager_script.tower_c_best_int = this.tower_clear_int - 3;
@@ -442,8 +442,8 @@ public partial class invasion_script : MonoBehaviour
 			}
 			if (this.chk_invasion_map_num == 4)
 			{
-				this.tower_get_gold = (decimal)(this.tower_clear_int - 3) * 100000000000m;
-				this.tower_get_mana = (long)(this.tower_clear_int - 3) * 300L;
+				this.tower_get_gold = (this.tower_clear_int - 3) * 100000000000m;
+				this.tower_get_mana = (this.tower_clear_int - 3) * 300L;
 				if (game_manager_script.tower_d_best_int < this.tower_clear_int - 3)
 				{
 					game_manager_script.tower_d_best_int = this.tower_clear_int - 3;
@@ -576,10 +576,10 @@ public partial class invasion_script : MonoBehaviour
 			// The bonus is 20% of the run totals per unit of time. For example, 1,000 gold with
 			// time 5 gives 1,000. Products are computed in long and then scaled through float, so
 			// very large totals lose low digits.
-			this.invasion_bonus_gold = (long)((float)(invation_total_gold * time) * 0.2f);
-			game_manager_script.game_manager_script_singleton.number_string_change_gold((decimal)this.invasion_bonus_gold);
+			this.invasion_bonus_gold = (long)((invation_total_gold * time) * 0.2f);
+			game_manager_script.game_manager_script_singleton.number_string_change_gold(this.invasion_bonus_gold);
 			this.invasion_bonus_gold_text.text = "+" + game_manager_script.number_string;
-			this.invasion_bonus_mana = (long)((float)(invation_total_mana * time) * 0.2f);
+			this.invasion_bonus_mana = (long)((invation_total_mana * time) * 0.2f);
 			this.invasion_bonus_mana_text.text = "+" + this.invasion_bonus_mana;
 			// The flag keeps a second pulse coroutine from starting while one is running. The
 			// click clears it.
@@ -597,7 +597,7 @@ public partial class invasion_script : MonoBehaviour
 		base.StartCoroutine(this.invasion_bonus_particle_corou());
 		base.StartCoroutine(this.invasoin_bonus_text_set_corou());
 		sound_script.sound_singleton.alarm_sound_play();
-		game_manager_script.gold_total += (decimal)this.invasion_bonus_gold;
+		game_manager_script.gold_total += this.invasion_bonus_gold;
 		game_manager_script.game_manager_script_singleton.game_gold_set();
 		game_manager_script.mana_total += this.invasion_bonus_mana;
 		game_manager_script.game_manager_script_singleton.game_mana_set();

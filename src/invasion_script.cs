@@ -1,9 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-
-using System.Linq.Expressions;
-
 public partial class invasion_script : MonoBehaviour
 {
     public GameObject invasion_win_monster_thum;

@@ -2961,7 +2961,7 @@ public class monster_script : MonoBehaviour
         // Crit = power * (0.5 + (slot crit power + skill 10 + artifact crit) * 0.010001). Example:
         // power 1000 with slot crit power 100 and nothing else gives 500 + 1000.1 = 1500.1.
         slot_1_cri_power = game_manager_script.slot_1_monster_power * 0.5m
-            + game_manager_script.slot_1_monster_power * ((decimal)game_manager_script.slot_1_monster_cri_power * 0.010001m)
+            + game_manager_script.slot_1_monster_power * (game_manager_script.slot_1_monster_cri_power * 0.010001m)
             + game_manager_script.slot_1_monster_power * (decimal)(skill_10_float_plus * 0.010001f)
             + game_manager_script.slot_1_monster_power * (decimal)(artifact_script.artifact_criatk_bonus * 0.010001f);
 
@@ -2969,7 +2969,7 @@ public class monster_script : MonoBehaviour
         game_manager_script.monster_1_cri_damage_string = game_manager_script.number_string;
 
         slot_2_cri_power = game_manager_script.slot_2_monster_power * 0.5m
-            + game_manager_script.slot_2_monster_power * ((decimal)game_manager_script.slot_2_monster_cri_power * 0.010001m)
+            + game_manager_script.slot_2_monster_power * (game_manager_script.slot_2_monster_cri_power * 0.010001m)
             + game_manager_script.slot_2_monster_power * (decimal)(skill_10_float_plus * 0.010001f)
             + game_manager_script.slot_2_monster_power * (decimal)(artifact_script.artifact_criatk_bonus * 0.010001f);
 
@@ -2977,7 +2977,7 @@ public class monster_script : MonoBehaviour
         game_manager_script.monster_2_cri_damage_string = game_manager_script.number_string;
 
         slot_3_cri_power = game_manager_script.slot_3_monster_power * 0.5m
-            + game_manager_script.slot_3_monster_power * ((decimal)game_manager_script.slot_3_monster_cri_power * 0.010001m)
+            + game_manager_script.slot_3_monster_power * (game_manager_script.slot_3_monster_cri_power * 0.010001m)
             + game_manager_script.slot_3_monster_power * (decimal)(skill_10_float_plus * 0.010001f)
             + game_manager_script.slot_3_monster_power * (decimal)(artifact_script.artifact_criatk_bonus * 0.010001f);
 
@@ -2985,7 +2985,7 @@ public class monster_script : MonoBehaviour
         game_manager_script.monster_3_cri_damage_string = game_manager_script.number_string;
 
         slot_4_cri_power = game_manager_script.slot_4_monster_power * 0.5m
-            + game_manager_script.slot_4_monster_power * ((decimal)game_manager_script.slot_4_monster_cri_power * 0.010001m)
+            + game_manager_script.slot_4_monster_power * (game_manager_script.slot_4_monster_cri_power * 0.010001m)
             + game_manager_script.slot_4_monster_power * (decimal)(skill_10_float_plus * 0.010001f)
             + game_manager_script.slot_4_monster_power * (decimal)(artifact_script.artifact_criatk_bonus * 0.010001f);
 
@@ -2993,7 +2993,7 @@ public class monster_script : MonoBehaviour
         game_manager_script.monster_4_cri_damage_string = game_manager_script.number_string;
 
         slot_5_cri_power = game_manager_script.slot_5_monster_power * 0.5m
-            + game_manager_script.slot_5_monster_power * ((decimal)game_manager_script.slot_5_monster_cri_power * 0.010001m)
+            + game_manager_script.slot_5_monster_power * (game_manager_script.slot_5_monster_cri_power * 0.010001m)
             + game_manager_script.slot_5_monster_power * (decimal)(skill_10_float_plus * 0.010001f)
             + game_manager_script.slot_5_monster_power * (decimal)(artifact_script.artifact_criatk_bonus * 0.010001f);
 
@@ -3001,7 +3001,7 @@ public class monster_script : MonoBehaviour
         game_manager_script.monster_5_cri_damage_string = game_manager_script.number_string;
 
         slot_6_cri_power = game_manager_script.slot_6_monster_power * 0.5m
-            + game_manager_script.slot_6_monster_power * ((decimal)game_manager_script.slot_6_monster_cri_power * 0.010001m)
+            + game_manager_script.slot_6_monster_power * (game_manager_script.slot_6_monster_cri_power * 0.010001m)
             + game_manager_script.slot_6_monster_power * (decimal)(skill_10_float_plus * 0.010001f)
             + game_manager_script.slot_6_monster_power * (decimal)(artifact_script.artifact_criatk_bonus * 0.010001f);
 
@@ -3009,7 +3009,7 @@ public class monster_script : MonoBehaviour
         game_manager_script.monster_6_cri_damage_string = game_manager_script.number_string;
 
         slot_7_cri_power = game_manager_script.slot_7_monster_power * 0.5m
-            + game_manager_script.slot_7_monster_power * ((decimal)game_manager_script.slot_7_monster_cri_power * 0.010001m)
+            + game_manager_script.slot_7_monster_power * (game_manager_script.slot_7_monster_cri_power * 0.010001m)
             + game_manager_script.slot_7_monster_power * (decimal)(skill_10_float_plus * 0.010001f)
             + game_manager_script.slot_7_monster_power * (decimal)(artifact_script.artifact_criatk_bonus * 0.010001f);
 
@@ -3017,7 +3017,7 @@ public class monster_script : MonoBehaviour
         game_manager_script.monster_7_cri_damage_string = game_manager_script.number_string;
 
         slot_8_cri_power = game_manager_script.slot_8_monster_power * 0.5m
-            + game_manager_script.slot_8_monster_power * ((decimal)game_manager_script.slot_8_monster_cri_power * 0.010001m)
+            + game_manager_script.slot_8_monster_power * (game_manager_script.slot_8_monster_cri_power * 0.010001m)
             + game_manager_script.slot_8_monster_power * (decimal)(skill_10_float_plus * 0.010001f)
             + game_manager_script.slot_8_monster_power * (decimal)(artifact_script.artifact_criatk_bonus * 0.010001f);
 
