@@ -28,7 +28,7 @@ public class invasion_arrow_script : MonoBehaviour {
     public Image arrow_Image_5;
 
     /// <summary>
-    /// Castle markers in campaign order. Castle index ppp maps to casle_Transform_(ppp + 1), so
+    /// Castle markers in campaign order. Castle index n maps to casle_Transform_(n + 1), so
     /// index 0 uses casle_Transform_1 and index 189 uses casle_Transform_190.
     /// </summary>
     public Transform casle_Transform_1;
@@ -249,11 +249,11 @@ public class invasion_arrow_script : MonoBehaviour {
 
 
     /// <summary>
-    /// Shows the arrow for the current campaign progress and places it over castle ppp, raised 60
+    /// Shows the arrow for the current campaign progress and places it over castle_num, raised 60
     /// units. Valid input is 0-189, or 190 to park every arrow off-screen. Any other value moves no
     /// arrow, but the 60-unit raise below still applies.
     /// </summary>
-    public void invasion_arrow_pos_set( int ppp)
+    public void invasion_arrow_pos_set( int castle_num)
     {
 
         // Hide all five arrows first so that at most one is visible after this call, whichever one
@@ -265,7 +265,7 @@ public class invasion_arrow_script : MonoBehaviour {
         arrow_obj_5.SetActive(false);
 
         // The visible arrow is chosen from game_manager_script.invasion_clear_int, while the
-        // position below comes from ppp. Both use the same 38/76/114/152 boundaries. If the two
+        // position below comes from castle_num. Both use the same 38/76/114/152 boundaries. If the two
         // values fall in different bands, the arrow that gets moved is not the one shown.
         if (game_manager_script.invasion_clear_int >= 152)
             arrow_obj_5.SetActive(true);
@@ -279,390 +279,390 @@ public class invasion_arrow_script : MonoBehaviour {
             arrow_obj_1.SetActive(true);
 
 
-        // Only the arrow that owns ppp's band is reset to a castle position. For example, ppp 40
-        // moves arrow_obj_2 onto casle_Transform_41. The other four arrows keep whatever position
-        // they already had.
-        if (ppp == 0)
+        // Only the arrow that owns castle_num's band is reset to a castle position. For example,
+        // castle_num 40 moves arrow_obj_2 onto casle_Transform_41. The other four arrows keep
+        // whatever position they already had.
+        if (castle_num == 0)
             arrow_obj_1.transform.localPosition = casle_Transform_1.localPosition;
-        else if (ppp == 1)
+        else if (castle_num == 1)
             arrow_obj_1.transform.localPosition = casle_Transform_2.localPosition;
-        else if (ppp == 2)
+        else if (castle_num == 2)
             arrow_obj_1.transform.localPosition = casle_Transform_3.localPosition;
-        else if (ppp == 3)
+        else if (castle_num == 3)
             arrow_obj_1.transform.localPosition = casle_Transform_4.localPosition;
-        else if (ppp == 4)
+        else if (castle_num == 4)
             arrow_obj_1.transform.localPosition = casle_Transform_5.localPosition;
-        else if (ppp == 5)
+        else if (castle_num == 5)
             arrow_obj_1.transform.localPosition = casle_Transform_6.localPosition;
-        else if (ppp == 6)
+        else if (castle_num == 6)
             arrow_obj_1.transform.localPosition = casle_Transform_7.localPosition;
-        else if (ppp == 7)
+        else if (castle_num == 7)
             arrow_obj_1.transform.localPosition = casle_Transform_8.localPosition;
-        else if (ppp == 8)
+        else if (castle_num == 8)
             arrow_obj_1.transform.localPosition = casle_Transform_9.localPosition;
-        else if (ppp == 9)
+        else if (castle_num == 9)
             arrow_obj_1.transform.localPosition = casle_Transform_10.localPosition;
-        else if (ppp == 10)
+        else if (castle_num == 10)
             arrow_obj_1.transform.localPosition = casle_Transform_11.localPosition;
-        else if (ppp == 11)
+        else if (castle_num == 11)
             arrow_obj_1.transform.localPosition = casle_Transform_12.localPosition;
-        else if (ppp == 12)
+        else if (castle_num == 12)
             arrow_obj_1.transform.localPosition = casle_Transform_13.localPosition;
-        else if (ppp == 13)
+        else if (castle_num == 13)
             arrow_obj_1.transform.localPosition = casle_Transform_14.localPosition;
-        else if (ppp == 14)
+        else if (castle_num == 14)
             arrow_obj_1.transform.localPosition = casle_Transform_15.localPosition;
-        else if (ppp == 15)
+        else if (castle_num == 15)
             arrow_obj_1.transform.localPosition = casle_Transform_16.localPosition;
-        else if (ppp == 16)
+        else if (castle_num == 16)
             arrow_obj_1.transform.localPosition = casle_Transform_17.localPosition;
-        else if (ppp == 17)
+        else if (castle_num == 17)
             arrow_obj_1.transform.localPosition = casle_Transform_18.localPosition;
-        else if (ppp == 18)
+        else if (castle_num == 18)
             arrow_obj_1.transform.localPosition = casle_Transform_19.localPosition;
-        else if (ppp == 19)
+        else if (castle_num == 19)
             arrow_obj_1.transform.localPosition = casle_Transform_20.localPosition;
-        else if (ppp == 20)
+        else if (castle_num == 20)
             arrow_obj_1.transform.localPosition = casle_Transform_21.localPosition;
-        else if (ppp == 21)
+        else if (castle_num == 21)
             arrow_obj_1.transform.localPosition = casle_Transform_22.localPosition;
-        else if (ppp == 22)
+        else if (castle_num == 22)
             arrow_obj_1.transform.localPosition = casle_Transform_23.localPosition;
-        else if (ppp == 23)
+        else if (castle_num == 23)
             arrow_obj_1.transform.localPosition = casle_Transform_24.localPosition;
-        else if (ppp == 24)
+        else if (castle_num == 24)
             arrow_obj_1.transform.localPosition = casle_Transform_25.localPosition;
-        else if (ppp == 25)
+        else if (castle_num == 25)
             arrow_obj_1.transform.localPosition = casle_Transform_26.localPosition;
-        else if (ppp == 26)
+        else if (castle_num == 26)
             arrow_obj_1.transform.localPosition = casle_Transform_27.localPosition;
-        else if (ppp == 27)
+        else if (castle_num == 27)
             arrow_obj_1.transform.localPosition = casle_Transform_28.localPosition;
-        else if (ppp == 28)
+        else if (castle_num == 28)
             arrow_obj_1.transform.localPosition = casle_Transform_29.localPosition;
-        else if (ppp == 29)
+        else if (castle_num == 29)
             arrow_obj_1.transform.localPosition = casle_Transform_30.localPosition;
-        else if (ppp == 30)
+        else if (castle_num == 30)
             arrow_obj_1.transform.localPosition = casle_Transform_31.localPosition;
-        else if (ppp == 31)
+        else if (castle_num == 31)
             arrow_obj_1.transform.localPosition = casle_Transform_32.localPosition;
-        else if (ppp == 32)
+        else if (castle_num == 32)
             arrow_obj_1.transform.localPosition = casle_Transform_33.localPosition;
-        else if (ppp == 33)
+        else if (castle_num == 33)
             arrow_obj_1.transform.localPosition = casle_Transform_34.localPosition;
-        else if (ppp == 34)
+        else if (castle_num == 34)
             arrow_obj_1.transform.localPosition = casle_Transform_35.localPosition;
-        else if (ppp == 35)
+        else if (castle_num == 35)
             arrow_obj_1.transform.localPosition = casle_Transform_36.localPosition;
-        else if (ppp == 36)
+        else if (castle_num == 36)
             arrow_obj_1.transform.localPosition = casle_Transform_37.localPosition;
-        else if (ppp == 37)
+        else if (castle_num == 37)
             arrow_obj_1.transform.localPosition = casle_Transform_38.localPosition;
-        else if (ppp == 38)
+        else if (castle_num == 38)
             arrow_obj_2.transform.localPosition = casle_Transform_39.localPosition;
-        else if (ppp == 39)
+        else if (castle_num == 39)
             arrow_obj_2.transform.localPosition = casle_Transform_40.localPosition;
-        else if (ppp == 40)
+        else if (castle_num == 40)
             arrow_obj_2.transform.localPosition = casle_Transform_41.localPosition;
-        else if (ppp == 41)
+        else if (castle_num == 41)
             arrow_obj_2.transform.localPosition = casle_Transform_42.localPosition;
-        else if (ppp == 42)
+        else if (castle_num == 42)
             arrow_obj_2.transform.localPosition = casle_Transform_43.localPosition;
-        else if (ppp == 43)
+        else if (castle_num == 43)
             arrow_obj_2.transform.localPosition = casle_Transform_44.localPosition;
-        else if (ppp == 44)
+        else if (castle_num == 44)
             arrow_obj_2.transform.localPosition = casle_Transform_45.localPosition;
-        else if (ppp == 45)
+        else if (castle_num == 45)
             arrow_obj_2.transform.localPosition = casle_Transform_46.localPosition;
-        else if (ppp == 46)
+        else if (castle_num == 46)
             arrow_obj_2.transform.localPosition = casle_Transform_47.localPosition;
-        else if (ppp == 47)
+        else if (castle_num == 47)
             arrow_obj_2.transform.localPosition = casle_Transform_48.localPosition;
-        else if (ppp == 48)
+        else if (castle_num == 48)
             arrow_obj_2.transform.localPosition = casle_Transform_49.localPosition;
-        else if (ppp == 49)
+        else if (castle_num == 49)
             arrow_obj_2.transform.localPosition = casle_Transform_50.localPosition;
-        else if (ppp == 50)
+        else if (castle_num == 50)
             arrow_obj_2.transform.localPosition = casle_Transform_51.localPosition;
-        else if (ppp == 51)
+        else if (castle_num == 51)
             arrow_obj_2.transform.localPosition = casle_Transform_52.localPosition;
-        else if (ppp == 52)
+        else if (castle_num == 52)
             arrow_obj_2.transform.localPosition = casle_Transform_53.localPosition;
-        else if (ppp == 53)
+        else if (castle_num == 53)
             arrow_obj_2.transform.localPosition = casle_Transform_54.localPosition;
-        else if (ppp == 54)
+        else if (castle_num == 54)
             arrow_obj_2.transform.localPosition = casle_Transform_55.localPosition;
-        else if (ppp == 55)
+        else if (castle_num == 55)
             arrow_obj_2.transform.localPosition = casle_Transform_56.localPosition;
-        else if (ppp == 56)
+        else if (castle_num == 56)
             arrow_obj_2.transform.localPosition = casle_Transform_57.localPosition;
-        else if (ppp == 57)
+        else if (castle_num == 57)
             arrow_obj_2.transform.localPosition = casle_Transform_58.localPosition;
-        else if (ppp == 58)
+        else if (castle_num == 58)
             arrow_obj_2.transform.localPosition = casle_Transform_59.localPosition;
-        else if (ppp == 59)
+        else if (castle_num == 59)
             arrow_obj_2.transform.localPosition = casle_Transform_60.localPosition;
-        else if (ppp == 60)
+        else if (castle_num == 60)
             arrow_obj_2.transform.localPosition = casle_Transform_61.localPosition;
-        else if (ppp == 61)
+        else if (castle_num == 61)
             arrow_obj_2.transform.localPosition = casle_Transform_62.localPosition;
-        else if (ppp == 62)
+        else if (castle_num == 62)
             arrow_obj_2.transform.localPosition = casle_Transform_63.localPosition;
-        else if (ppp == 63)
+        else if (castle_num == 63)
             arrow_obj_2.transform.localPosition = casle_Transform_64.localPosition;
-        else if (ppp == 64)
+        else if (castle_num == 64)
             arrow_obj_2.transform.localPosition = casle_Transform_65.localPosition;
-        else if (ppp == 65)
+        else if (castle_num == 65)
             arrow_obj_2.transform.localPosition = casle_Transform_66.localPosition;
-        else if (ppp == 66)
+        else if (castle_num == 66)
             arrow_obj_2.transform.localPosition = casle_Transform_67.localPosition;
-        else if (ppp == 67)
+        else if (castle_num == 67)
             arrow_obj_2.transform.localPosition = casle_Transform_68.localPosition;
-        else if (ppp == 68)
+        else if (castle_num == 68)
             arrow_obj_2.transform.localPosition = casle_Transform_69.localPosition;
-        else if (ppp == 69)
+        else if (castle_num == 69)
             arrow_obj_2.transform.localPosition = casle_Transform_70.localPosition;
-        else if (ppp == 70)
+        else if (castle_num == 70)
             arrow_obj_2.transform.localPosition = casle_Transform_71.localPosition;
-        else if (ppp == 71)
+        else if (castle_num == 71)
             arrow_obj_2.transform.localPosition = casle_Transform_72.localPosition;
-        else if (ppp == 72)
+        else if (castle_num == 72)
             arrow_obj_2.transform.localPosition = casle_Transform_73.localPosition;
-        else if (ppp == 73)
+        else if (castle_num == 73)
             arrow_obj_2.transform.localPosition = casle_Transform_74.localPosition;
-        else if (ppp == 74)
+        else if (castle_num == 74)
             arrow_obj_2.transform.localPosition = casle_Transform_75.localPosition;
-        else if (ppp == 75)
+        else if (castle_num == 75)
             arrow_obj_2.transform.localPosition = casle_Transform_76.localPosition;
-        else if (ppp == 76)
+        else if (castle_num == 76)
             arrow_obj_3.transform.localPosition = casle_Transform_77.localPosition;
-        else if (ppp == 77)
+        else if (castle_num == 77)
             arrow_obj_3.transform.localPosition = casle_Transform_78.localPosition;
-        else if (ppp == 78)
+        else if (castle_num == 78)
             arrow_obj_3.transform.localPosition = casle_Transform_79.localPosition;
-        else if (ppp == 79)
+        else if (castle_num == 79)
             arrow_obj_3.transform.localPosition = casle_Transform_80.localPosition;
-        else if (ppp == 80)
+        else if (castle_num == 80)
             arrow_obj_3.transform.localPosition = casle_Transform_81.localPosition;
-        else if (ppp == 81)
+        else if (castle_num == 81)
             arrow_obj_3.transform.localPosition = casle_Transform_82.localPosition;
-        else if (ppp == 82)
+        else if (castle_num == 82)
             arrow_obj_3.transform.localPosition = casle_Transform_83.localPosition;
-        else if (ppp == 83)
+        else if (castle_num == 83)
             arrow_obj_3.transform.localPosition = casle_Transform_84.localPosition;
-        else if (ppp == 84)
+        else if (castle_num == 84)
             arrow_obj_3.transform.localPosition = casle_Transform_85.localPosition;
-        else if (ppp == 85)
+        else if (castle_num == 85)
             arrow_obj_3.transform.localPosition = casle_Transform_86.localPosition;
-        else if (ppp == 86)
+        else if (castle_num == 86)
             arrow_obj_3.transform.localPosition = casle_Transform_87.localPosition;
-        else if (ppp == 87)
+        else if (castle_num == 87)
             arrow_obj_3.transform.localPosition = casle_Transform_88.localPosition;
-        else if (ppp == 88)
+        else if (castle_num == 88)
             arrow_obj_3.transform.localPosition = casle_Transform_89.localPosition;
-        else if (ppp == 89)
+        else if (castle_num == 89)
             arrow_obj_3.transform.localPosition = casle_Transform_90.localPosition;
-        else if (ppp == 90)
+        else if (castle_num == 90)
             arrow_obj_3.transform.localPosition = casle_Transform_91.localPosition;
-        else if (ppp == 91)
+        else if (castle_num == 91)
             arrow_obj_3.transform.localPosition = casle_Transform_92.localPosition;
-        else if (ppp == 92)
+        else if (castle_num == 92)
             arrow_obj_3.transform.localPosition = casle_Transform_93.localPosition;
-        else if (ppp == 93)
+        else if (castle_num == 93)
             arrow_obj_3.transform.localPosition = casle_Transform_94.localPosition;
-        else if (ppp == 94)
+        else if (castle_num == 94)
             arrow_obj_3.transform.localPosition = casle_Transform_95.localPosition;
-        else if (ppp == 95)
+        else if (castle_num == 95)
             arrow_obj_3.transform.localPosition = casle_Transform_96.localPosition;
-        else if (ppp == 96)
+        else if (castle_num == 96)
             arrow_obj_3.transform.localPosition = casle_Transform_97.localPosition;
-        else if (ppp == 97)
+        else if (castle_num == 97)
             arrow_obj_3.transform.localPosition = casle_Transform_98.localPosition;
-        else if (ppp == 98)
+        else if (castle_num == 98)
             arrow_obj_3.transform.localPosition = casle_Transform_99.localPosition;
-        else if (ppp == 99)
+        else if (castle_num == 99)
             arrow_obj_3.transform.localPosition = casle_Transform_100.localPosition;
-        else if (ppp == 100)
+        else if (castle_num == 100)
             arrow_obj_3.transform.localPosition = casle_Transform_101.localPosition;
-        else if (ppp == 101)
+        else if (castle_num == 101)
             arrow_obj_3.transform.localPosition = casle_Transform_102.localPosition;
-        else if (ppp == 102)
+        else if (castle_num == 102)
             arrow_obj_3.transform.localPosition = casle_Transform_103.localPosition;
-        else if (ppp == 103)
+        else if (castle_num == 103)
             arrow_obj_3.transform.localPosition = casle_Transform_104.localPosition;
-        else if (ppp == 104)
+        else if (castle_num == 104)
             arrow_obj_3.transform.localPosition = casle_Transform_105.localPosition;
-        else if (ppp == 105)
+        else if (castle_num == 105)
             arrow_obj_3.transform.localPosition = casle_Transform_106.localPosition;
-        else if (ppp == 106)
+        else if (castle_num == 106)
             arrow_obj_3.transform.localPosition = casle_Transform_107.localPosition;
-        else if (ppp == 107)
+        else if (castle_num == 107)
             arrow_obj_3.transform.localPosition = casle_Transform_108.localPosition;
-        else if (ppp == 108)
+        else if (castle_num == 108)
             arrow_obj_3.transform.localPosition = casle_Transform_109.localPosition;
-        else if (ppp == 109)
+        else if (castle_num == 109)
             arrow_obj_3.transform.localPosition = casle_Transform_110.localPosition;
-        else if (ppp == 110)
+        else if (castle_num == 110)
             arrow_obj_3.transform.localPosition = casle_Transform_111.localPosition;
-        else if (ppp == 111)
+        else if (castle_num == 111)
             arrow_obj_3.transform.localPosition = casle_Transform_112.localPosition;
-        else if (ppp == 112)
+        else if (castle_num == 112)
             arrow_obj_3.transform.localPosition = casle_Transform_113.localPosition;
-        else if (ppp == 113)
+        else if (castle_num == 113)
             arrow_obj_3.transform.localPosition = casle_Transform_114.localPosition;
-        else if (ppp == 114)
+        else if (castle_num == 114)
             arrow_obj_4.transform.localPosition = casle_Transform_115.localPosition;
-        else if (ppp == 115)
+        else if (castle_num == 115)
             arrow_obj_4.transform.localPosition = casle_Transform_116.localPosition;
-        else if (ppp == 116)
+        else if (castle_num == 116)
             arrow_obj_4.transform.localPosition = casle_Transform_117.localPosition;
-        else if (ppp == 117)
+        else if (castle_num == 117)
             arrow_obj_4.transform.localPosition = casle_Transform_118.localPosition;
-        else if (ppp == 118)
+        else if (castle_num == 118)
             arrow_obj_4.transform.localPosition = casle_Transform_119.localPosition;
-        else if (ppp == 119)
+        else if (castle_num == 119)
             arrow_obj_4.transform.localPosition = casle_Transform_120.localPosition;
-        else if (ppp == 120)
+        else if (castle_num == 120)
             arrow_obj_4.transform.localPosition = casle_Transform_121.localPosition;
-        else if (ppp == 121)
+        else if (castle_num == 121)
             arrow_obj_4.transform.localPosition = casle_Transform_122.localPosition;
-        else if (ppp == 122)
+        else if (castle_num == 122)
             arrow_obj_4.transform.localPosition = casle_Transform_123.localPosition;
-        else if (ppp == 123)
+        else if (castle_num == 123)
             arrow_obj_4.transform.localPosition = casle_Transform_124.localPosition;
-        else if (ppp == 124)
+        else if (castle_num == 124)
             arrow_obj_4.transform.localPosition = casle_Transform_125.localPosition;
-        else if (ppp == 125)
+        else if (castle_num == 125)
             arrow_obj_4.transform.localPosition = casle_Transform_126.localPosition;
-        else if (ppp == 126)
+        else if (castle_num == 126)
             arrow_obj_4.transform.localPosition = casle_Transform_127.localPosition;
-        else if (ppp == 127)
+        else if (castle_num == 127)
             arrow_obj_4.transform.localPosition = casle_Transform_128.localPosition;
-        else if (ppp == 128)
+        else if (castle_num == 128)
             arrow_obj_4.transform.localPosition = casle_Transform_129.localPosition;
-        else if (ppp == 129)
+        else if (castle_num == 129)
             arrow_obj_4.transform.localPosition = casle_Transform_130.localPosition;
-        else if (ppp == 130)
+        else if (castle_num == 130)
             arrow_obj_4.transform.localPosition = casle_Transform_131.localPosition;
-        else if (ppp == 131)
+        else if (castle_num == 131)
             arrow_obj_4.transform.localPosition = casle_Transform_132.localPosition;
-        else if (ppp == 132)
+        else if (castle_num == 132)
             arrow_obj_4.transform.localPosition = casle_Transform_133.localPosition;
-        else if (ppp == 133)
+        else if (castle_num == 133)
             arrow_obj_4.transform.localPosition = casle_Transform_134.localPosition;
-        else if (ppp == 134)
+        else if (castle_num == 134)
             arrow_obj_4.transform.localPosition = casle_Transform_135.localPosition;
-        else if (ppp == 135)
+        else if (castle_num == 135)
             arrow_obj_4.transform.localPosition = casle_Transform_136.localPosition;
-        else if (ppp == 136)
+        else if (castle_num == 136)
             arrow_obj_4.transform.localPosition = casle_Transform_137.localPosition;
-        else if (ppp == 137)
+        else if (castle_num == 137)
             arrow_obj_4.transform.localPosition = casle_Transform_138.localPosition;
-        else if (ppp == 138)
+        else if (castle_num == 138)
             arrow_obj_4.transform.localPosition = casle_Transform_139.localPosition;
-        else if (ppp == 139)
+        else if (castle_num == 139)
             arrow_obj_4.transform.localPosition = casle_Transform_140.localPosition;
-        else if (ppp == 140)
+        else if (castle_num == 140)
             arrow_obj_4.transform.localPosition = casle_Transform_141.localPosition;
-        else if (ppp == 141)
+        else if (castle_num == 141)
             arrow_obj_4.transform.localPosition = casle_Transform_142.localPosition;
-        else if (ppp == 142)
+        else if (castle_num == 142)
             arrow_obj_4.transform.localPosition = casle_Transform_143.localPosition;
-        else if (ppp == 143)
+        else if (castle_num == 143)
             arrow_obj_4.transform.localPosition = casle_Transform_144.localPosition;
-        else if (ppp == 144)
+        else if (castle_num == 144)
             arrow_obj_4.transform.localPosition = casle_Transform_145.localPosition;
-        else if (ppp == 145)
+        else if (castle_num == 145)
             arrow_obj_4.transform.localPosition = casle_Transform_146.localPosition;
-        else if (ppp == 146)
+        else if (castle_num == 146)
             arrow_obj_4.transform.localPosition = casle_Transform_147.localPosition;
-        else if (ppp == 147)
+        else if (castle_num == 147)
             arrow_obj_4.transform.localPosition = casle_Transform_148.localPosition;
-        else if (ppp == 148)
+        else if (castle_num == 148)
             arrow_obj_4.transform.localPosition = casle_Transform_149.localPosition;
-        else if (ppp == 149)
+        else if (castle_num == 149)
             arrow_obj_4.transform.localPosition = casle_Transform_150.localPosition;
-        else if (ppp == 150)
+        else if (castle_num == 150)
             arrow_obj_4.transform.localPosition = casle_Transform_151.localPosition;
-        else if (ppp == 151)
+        else if (castle_num == 151)
             arrow_obj_4.transform.localPosition = casle_Transform_152.localPosition;
-        else if (ppp == 152)
+        else if (castle_num == 152)
             arrow_obj_5.transform.localPosition = casle_Transform_153.localPosition;
-        else if (ppp == 153)
+        else if (castle_num == 153)
             arrow_obj_5.transform.localPosition = casle_Transform_154.localPosition;
-        else if (ppp == 154)
+        else if (castle_num == 154)
             arrow_obj_5.transform.localPosition = casle_Transform_155.localPosition;
-        else if (ppp == 155)
+        else if (castle_num == 155)
             arrow_obj_5.transform.localPosition = casle_Transform_156.localPosition;
-        else if (ppp == 156)
+        else if (castle_num == 156)
             arrow_obj_5.transform.localPosition = casle_Transform_157.localPosition;
-        else if (ppp == 157)
+        else if (castle_num == 157)
             arrow_obj_5.transform.localPosition = casle_Transform_158.localPosition;
-        else if (ppp == 158)
+        else if (castle_num == 158)
             arrow_obj_5.transform.localPosition = casle_Transform_159.localPosition;
-        else if (ppp == 159)
+        else if (castle_num == 159)
             arrow_obj_5.transform.localPosition = casle_Transform_160.localPosition;
-        else if (ppp == 160)
+        else if (castle_num == 160)
             arrow_obj_5.transform.localPosition = casle_Transform_161.localPosition;
-        else if (ppp == 161)
+        else if (castle_num == 161)
             arrow_obj_5.transform.localPosition = casle_Transform_162.localPosition;
-        else if (ppp == 162)
+        else if (castle_num == 162)
             arrow_obj_5.transform.localPosition = casle_Transform_163.localPosition;
-        else if (ppp == 163)
+        else if (castle_num == 163)
             arrow_obj_5.transform.localPosition = casle_Transform_164.localPosition;
-        else if (ppp == 164)
+        else if (castle_num == 164)
             arrow_obj_5.transform.localPosition = casle_Transform_165.localPosition;
-        else if (ppp == 165)
+        else if (castle_num == 165)
             arrow_obj_5.transform.localPosition = casle_Transform_166.localPosition;
-        else if (ppp == 166)
+        else if (castle_num == 166)
             arrow_obj_5.transform.localPosition = casle_Transform_167.localPosition;
-        else if (ppp == 167)
+        else if (castle_num == 167)
             arrow_obj_5.transform.localPosition = casle_Transform_168.localPosition;
-        else if (ppp == 168)
+        else if (castle_num == 168)
             arrow_obj_5.transform.localPosition = casle_Transform_169.localPosition;
-        else if (ppp == 169)
+        else if (castle_num == 169)
             arrow_obj_5.transform.localPosition = casle_Transform_170.localPosition;
-        else if (ppp == 170)
+        else if (castle_num == 170)
             arrow_obj_5.transform.localPosition = casle_Transform_171.localPosition;
-        else if (ppp == 171)
+        else if (castle_num == 171)
             arrow_obj_5.transform.localPosition = casle_Transform_172.localPosition;
-        else if (ppp == 172)
+        else if (castle_num == 172)
             arrow_obj_5.transform.localPosition = casle_Transform_173.localPosition;
-        else if (ppp == 173)
+        else if (castle_num == 173)
             arrow_obj_5.transform.localPosition = casle_Transform_174.localPosition;
-        else if (ppp == 174)
+        else if (castle_num == 174)
             arrow_obj_5.transform.localPosition = casle_Transform_175.localPosition;
-        else if (ppp == 175)
+        else if (castle_num == 175)
             arrow_obj_5.transform.localPosition = casle_Transform_176.localPosition;
-        else if (ppp == 176)
+        else if (castle_num == 176)
             arrow_obj_5.transform.localPosition = casle_Transform_177.localPosition;
-        else if (ppp == 177)
+        else if (castle_num == 177)
             arrow_obj_5.transform.localPosition = casle_Transform_178.localPosition;
-        else if (ppp == 178)
+        else if (castle_num == 178)
             arrow_obj_5.transform.localPosition = casle_Transform_179.localPosition;
-        else if (ppp == 179)
+        else if (castle_num == 179)
             arrow_obj_5.transform.localPosition = casle_Transform_180.localPosition;
-        else if (ppp == 180)
+        else if (castle_num == 180)
             arrow_obj_5.transform.localPosition = casle_Transform_181.localPosition;
-        else if (ppp == 181)
+        else if (castle_num == 181)
             arrow_obj_5.transform.localPosition = casle_Transform_182.localPosition;
-        else if (ppp == 182)
+        else if (castle_num == 182)
             arrow_obj_5.transform.localPosition = casle_Transform_183.localPosition;
-        else if (ppp == 183)
+        else if (castle_num == 183)
             arrow_obj_5.transform.localPosition = casle_Transform_184.localPosition;
-        else if (ppp == 184)
+        else if (castle_num == 184)
             arrow_obj_5.transform.localPosition = casle_Transform_185.localPosition;
-        else if (ppp == 185)
+        else if (castle_num == 185)
             arrow_obj_5.transform.localPosition = casle_Transform_186.localPosition;
-        else if (ppp == 186)
+        else if (castle_num == 186)
             arrow_obj_5.transform.localPosition = casle_Transform_187.localPosition;
-        else if (ppp == 187)
+        else if (castle_num == 187)
             arrow_obj_5.transform.localPosition = casle_Transform_188.localPosition;
-        else if (ppp == 188)
+        else if (castle_num == 188)
             arrow_obj_5.transform.localPosition = casle_Transform_189.localPosition;
-        else if (ppp == 189)
+        else if (castle_num == 189)
             arrow_obj_5.transform.localPosition = casle_Transform_190.localPosition;
-        else if (ppp == 190)
+        else if (castle_num == 190)
         {
             // Index 190 is past the last castle and means nothing is left to point at. All five
             // arrows are moved far outside the visible map rather than deactivated. After the

@@ -498,7 +498,7 @@ public partial class invasion_script : MonoBehaviour
     /// </summary>
     Color color_yellow;
 
-    int gold_int_count, gold_plus_method, invasion_castle_hp_plus;
+    int gold_int_count, gold_plus_rate, invasion_castle_hp_plus;
 
     int chk_invasion_map_num;
 

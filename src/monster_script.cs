@@ -199,7 +199,7 @@ public class monster_script : MonoBehaviour
     /// <summary>
     /// Mana sale multiplier per star grade: 1, 1.5, 2, 2.5 or 3, the same steps as star_plus.
     /// </summary>
-    float mana_change_plus_method;
+    float mana_change_plus_rate;
     long monster_final_mana;
     decimal monster_final_gold;
 
@@ -637,66 +637,66 @@ public class monster_script : MonoBehaviour
     {
         // One digit per possible slot. Eight digits cover all eight slots, so the pool never runs
         // out. Empty slots keep their previous delay.
-        string banana = "12345678";
-        int cols;
-        string check_str;
+        string delay_digits = "12345678";
+        int pick_index;
+        string picked_digit;
         if (game_manager_script.slot_1_monster_num != 0)
         {          
             // Example: drawing "3" gives 0.75 s, and "3" is removed so later slots pick from the
             // seven digits left.
-            cols = Random.Range(0, banana.Length);
-            check_str = banana.Substring(cols, 1);
-            monster_1_first_attack_time = float.Parse(check_str) * 0.25f;
-            banana = banana.Replace(check_str, string.Empty);
+            pick_index = Random.Range(0, delay_digits.Length);
+            picked_digit = delay_digits.Substring(pick_index, 1);
+            monster_1_first_attack_time = float.Parse(picked_digit) * 0.25f;
+            delay_digits = delay_digits.Replace(picked_digit, string.Empty);
         }
         if (game_manager_script.slot_2_monster_num != 0)
         {   
-            cols = Random.Range(0, banana.Length);
-            check_str = banana.Substring(cols, 1);
-            monster_2_first_attack_time = float.Parse(check_str) * 0.25f;
-            banana = banana.Replace(check_str, string.Empty);
+            pick_index = Random.Range(0, delay_digits.Length);
+            picked_digit = delay_digits.Substring(pick_index, 1);
+            monster_2_first_attack_time = float.Parse(picked_digit) * 0.25f;
+            delay_digits = delay_digits.Replace(picked_digit, string.Empty);
         }
         if (game_manager_script.slot_3_monster_num != 0)
         {            
-            cols = Random.Range(0, banana.Length);
-            check_str = banana.Substring(cols, 1);
-            monster_3_first_attack_time = float.Parse(check_str) * 0.25f;
-            banana = banana.Replace(check_str, string.Empty);
+            pick_index = Random.Range(0, delay_digits.Length);
+            picked_digit = delay_digits.Substring(pick_index, 1);
+            monster_3_first_attack_time = float.Parse(picked_digit) * 0.25f;
+            delay_digits = delay_digits.Replace(picked_digit, string.Empty);
         }
         if (game_manager_script.slot_4_monster_num != 0)
         {
-            cols = Random.Range(0, banana.Length);
-            check_str = banana.Substring(cols, 1);
-            monster_4_first_attack_time = float.Parse(check_str) * 0.25f;
-            banana = banana.Replace(check_str, string.Empty);
+            pick_index = Random.Range(0, delay_digits.Length);
+            picked_digit = delay_digits.Substring(pick_index, 1);
+            monster_4_first_attack_time = float.Parse(picked_digit) * 0.25f;
+            delay_digits = delay_digits.Replace(picked_digit, string.Empty);
         }
         if (game_manager_script.slot_5_monster_num != 0)
         {
-            cols = Random.Range(0, banana.Length);
-            check_str = banana.Substring(cols, 1);
-            monster_5_first_attack_time = float.Parse(check_str) * 0.25f;
-            banana = banana.Replace(check_str, string.Empty);
+            pick_index = Random.Range(0, delay_digits.Length);
+            picked_digit = delay_digits.Substring(pick_index, 1);
+            monster_5_first_attack_time = float.Parse(picked_digit) * 0.25f;
+            delay_digits = delay_digits.Replace(picked_digit, string.Empty);
         }
         if (game_manager_script.slot_6_monster_num != 0)
         {      
-            cols = Random.Range(0, banana.Length);
-            check_str = banana.Substring(cols, 1);
-            monster_6_first_attack_time = float.Parse(check_str) * 0.25f;
-            banana = banana.Replace(check_str, string.Empty);
+            pick_index = Random.Range(0, delay_digits.Length);
+            picked_digit = delay_digits.Substring(pick_index, 1);
+            monster_6_first_attack_time = float.Parse(picked_digit) * 0.25f;
+            delay_digits = delay_digits.Replace(picked_digit, string.Empty);
         }
         if (game_manager_script.slot_7_monster_num != 0)
         {
-            cols = Random.Range(0, banana.Length);
-            check_str = banana.Substring(cols, 1);
-            monster_7_first_attack_time = float.Parse(check_str) * 0.25f;
-            banana = banana.Replace(check_str, string.Empty);
+            pick_index = Random.Range(0, delay_digits.Length);
+            picked_digit = delay_digits.Substring(pick_index, 1);
+            monster_7_first_attack_time = float.Parse(picked_digit) * 0.25f;
+            delay_digits = delay_digits.Replace(picked_digit, string.Empty);
         }
         if (game_manager_script.slot_8_monster_num != 0)
         {
-            cols = Random.Range(0, banana.Length);
-            check_str = banana.Substring(cols, 1);
-            monster_8_first_attack_time = float.Parse(check_str) * 0.25f;
-            banana = banana.Replace(check_str, string.Empty);
+            pick_index = Random.Range(0, delay_digits.Length);
+            picked_digit = delay_digits.Substring(pick_index, 1);
+            monster_8_first_attack_time = float.Parse(picked_digit) * 0.25f;
+            delay_digits = delay_digits.Replace(picked_digit, string.Empty);
         }
     }
     /// <summary>
@@ -1995,29 +1995,29 @@ public class monster_script : MonoBehaviour
             monster_gold_btn_obj.SetActive(false);
             if(monster_new_star == 1)
             {
-                mana_change_plus_method = 1.0f;
+                mana_change_plus_rate = 1.0f;
             }
             else if (monster_new_star == 2)
             {
-                mana_change_plus_method = 1.5f;
+                mana_change_plus_rate = 1.5f;
             }
             else if (monster_new_star == 3)
             {
-                mana_change_plus_method = 2.0f;
+                mana_change_plus_rate = 2.0f;
             }
             else if (monster_new_star == 4)
             {
-                mana_change_plus_method = 2.5f;
+                mana_change_plus_rate = 2.5f;
             }
             else if (monster_new_star == 5)
             {
-                mana_change_plus_method = 3.0f;
+                mana_change_plus_rate = 3.0f;
             }
 
             // Mana sale is the mana base times the grade factor, truncated to long, then the soul
             // bonus is added and truncated again. Example: tier 45, grade 5 gives 16500 * 3 =
             // 49500, and a soul bonus of 20 adds about 9909.
-            monster_final_mana = (long)(monster_summon_mana * mana_change_plus_method);
+            monster_final_mana = (long)(monster_summon_mana * mana_change_plus_rate);
             monster_final_mana = monster_final_mana + (long)((monster_final_mana * artifact_script.artifact_soul_bonus) * 0.01001f);
             if (game_manager_script.shop_buy_save_string.Contains("b"))
             {
