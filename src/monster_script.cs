@@ -75,11 +75,11 @@ public class monster_script : MonoBehaviour
     public Text monster_get_mana_text;
     public Text monster_get_gold_text;
     /// <summary>
-    /// Both waits are cached in Start. wait_05 is built with 0.25 s and is the pre-hit delay in
-    /// every attack loop.
+    /// Both waits are cached in Start. wait_025 (0.25 s) is the pre-hit delay in every attack
+    /// loop.
     /// </summary>
     WaitForSeconds wait_1;
-    WaitForSeconds wait_05;
+    WaitForSeconds wait_025;
 
     public GameObject tutorial_set_1;
     public GameObject tutorial_set_2;
@@ -449,7 +449,7 @@ public class monster_script : MonoBehaviour
     void Start()
     {
         wait_1 = new WaitForSeconds(1.0f);
-        wait_05 = new WaitForSeconds(0.25f);
+        wait_025 = new WaitForSeconds(0.25f);
 
         monster_re_btn_obj.SetActive(false);
         monster_atk_icon.SetActive(false);
@@ -3048,7 +3048,7 @@ public class monster_script : MonoBehaviour
     public IEnumerator monster_1_atk_start()
     {
         monster_1_atk_start_bool = true;
-        yield return wait_05;
+        yield return wait_025;
         yield return new WaitForSeconds(monster_1_first_attack_time);
         
         // The slot is checked once, after the first delay. A slot emptied later keeps the loop
@@ -3071,7 +3071,7 @@ public class monster_script : MonoBehaviour
                     }
 
                     // Damage lands 0.25 s into the attack animation.
-                    yield return wait_05;
+                    yield return wait_025;
                     cri_chk_void(); 
                     // Outside PvP the hit goes to the castle, and in PvP to player 2. Both
                     // branches share the same crit roll.
@@ -3184,7 +3184,7 @@ public class monster_script : MonoBehaviour
     public IEnumerator monster_2_atk_start()
     {
         monster_2_atk_start_bool = true;
-        yield return wait_05;
+        yield return wait_025;
         yield return new WaitForSeconds(monster_2_first_attack_time);
 
         if (game_manager_script.slot_2_monster_num != 0)
@@ -3200,7 +3200,7 @@ public class monster_script : MonoBehaviour
                         pvp_pop_pvp_script.player_2_act(2);
                     }
 
-                    yield return wait_05;
+                    yield return wait_025;
                     cri_chk_void();
                     if (!pvp_script.pvp_start_bool)
                     {
@@ -3301,7 +3301,7 @@ public class monster_script : MonoBehaviour
     public IEnumerator monster_3_atk_start()
     {
         monster_3_atk_start_bool = true;
-        yield return wait_05;
+        yield return wait_025;
         yield return new WaitForSeconds(monster_3_first_attack_time);
 
         if (game_manager_script.slot_3_monster_num != 0)
@@ -3319,7 +3319,7 @@ public class monster_script : MonoBehaviour
                         pvp_pop_pvp_script.player_2_act(3);
                     }
 
-                    yield return wait_05;
+                    yield return wait_025;
                     cri_chk_void();
                     if (!pvp_script.pvp_start_bool)
                     {
@@ -3417,7 +3417,7 @@ public class monster_script : MonoBehaviour
     public IEnumerator monster_4_atk_start()
     {
         monster_4_atk_start_bool = true;
-        yield return wait_05;
+        yield return wait_025;
         yield return new WaitForSeconds(monster_4_first_attack_time);
 
         if (game_manager_script.slot_4_monster_num != 0)
@@ -3433,7 +3433,7 @@ public class monster_script : MonoBehaviour
                         pvp_pop_pvp_script.player_2_act(4);
                     }
 
-                    yield return wait_05;
+                    yield return wait_025;
                     cri_chk_void();
                     if (!pvp_script.pvp_start_bool)
                     {
@@ -3536,7 +3536,7 @@ public class monster_script : MonoBehaviour
     public IEnumerator monster_5_atk_start()
     {
         monster_5_atk_start_bool = true;
-        yield return wait_05;
+        yield return wait_025;
         yield return new WaitForSeconds(monster_5_first_attack_time);
 
         if (game_manager_script.slot_5_monster_num != 0)
@@ -3552,7 +3552,7 @@ public class monster_script : MonoBehaviour
                         pvp_pop_pvp_script.player_2_act(5);
                     }
 
-                    yield return wait_05;
+                    yield return wait_025;
                     cri_chk_void();
                     if (!pvp_script.pvp_start_bool)
                     {
@@ -3651,7 +3651,7 @@ public class monster_script : MonoBehaviour
     public IEnumerator monster_6_atk_start()
     {
         monster_6_atk_start_bool = true;
-        yield return wait_05;
+        yield return wait_025;
         yield return new WaitForSeconds(monster_6_first_attack_time);
 
         if (game_manager_script.slot_6_monster_num != 0)
@@ -3668,7 +3668,7 @@ public class monster_script : MonoBehaviour
                         pvp_pop_pvp_script.player_2_act(6);
                     }
 
-                    yield return wait_05;
+                    yield return wait_025;
                     cri_chk_void();
                     if (!pvp_script.pvp_start_bool)
                     {
@@ -3767,7 +3767,7 @@ public class monster_script : MonoBehaviour
     public IEnumerator monster_7_atk_start()
     {
         monster_7_atk_start_bool = true;
-        yield return wait_05;
+        yield return wait_025;
         yield return new WaitForSeconds(monster_7_first_attack_time);
 
         if (game_manager_script.slot_7_monster_num != 0)
@@ -3784,7 +3784,7 @@ public class monster_script : MonoBehaviour
                         pvp_pop_pvp_script.player_2_act(7);
                     }
 
-                    yield return wait_05;
+                    yield return wait_025;
                     cri_chk_void();
                     if (!pvp_script.pvp_start_bool)
                     {
@@ -3882,7 +3882,7 @@ public class monster_script : MonoBehaviour
     public IEnumerator monster_8_atk_start()
     {
         monster_8_atk_start_bool = true;
-        yield return wait_05;
+        yield return wait_025;
         yield return new WaitForSeconds(monster_8_first_attack_time);
 
         if (game_manager_script.slot_8_monster_num != 0)
@@ -3899,7 +3899,7 @@ public class monster_script : MonoBehaviour
                         pvp_pop_pvp_script.player_2_act(8);
                     }
 
-                    yield return wait_05;
+                    yield return wait_025;
                     cri_chk_void();
                     if (!pvp_script.pvp_start_bool)
                     {
