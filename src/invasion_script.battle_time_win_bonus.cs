@@ -353,7 +353,7 @@ public partial class invasion_script : MonoBehaviour
 			this.invasion_win_pop.SetActive(true);
 			sound_script.sound_singleton.win_sound_play();
 			// The clear progress is saved as the castle number truncated to int.
-			game_manager_script.invasion_clear_int = (int)this.csstle_hp_num_int;
+			game_manager_script.invasion_clear_int = (int)this.castle_stage_num;
 			PlayerPrefs.SetInt("INVASION_CLEAR_INT", game_manager_script.invasion_clear_int);
 			this.win_obj.transform.localPosition = new Vector3(0f, 100f, this.win_obj.transform.localPosition.z);
 			text_script.text_script_singlton.invasion_win_info_set(this.invasion_pop_gold_text.text);
@@ -377,7 +377,7 @@ public partial class invasion_script : MonoBehaviour
 			this.invasion_win_monster_thum.SetActive(true);
 			this.invasion_win_monster_name_text.text = this.pop_monster_name_text.text;
 			this.invasion_win_monster_thum_Image.sprite = this.pop_monster_thum_Image.sprite;
-			game_manager_script.invasion_clear_int = (int)this.csstle_hp_num_int;
+			game_manager_script.invasion_clear_int = (int)this.castle_stage_num;
 			PlayerPrefs.SetInt("INVASION_CLEAR_INT", game_manager_script.invasion_clear_int);
 			this.win_obj.transform.localPosition = new Vector3(0f, 200f, this.win_obj.transform.localPosition.z);
 			text_script.text_script_singlton.invasion_win_info_set_monster();
@@ -393,7 +393,7 @@ public partial class invasion_script : MonoBehaviour
 		{
 			this.invasion_win_pop.SetActive(true);
 			sound_script.sound_singleton.win_sound_play();
-			game_manager_script.invasion_clear_int = (int)this.csstle_hp_num_int;
+			game_manager_script.invasion_clear_int = (int)this.castle_stage_num;
 			PlayerPrefs.SetInt("INVASION_CLEAR_INT", game_manager_script.invasion_clear_int);
 			this.win_obj.transform.localPosition = new Vector3(0f, 100f, this.win_obj.transform.localPosition.z);
 			text_script.text_script_singlton.invasion_win_info_set_mana(this.invasion_pop_gold_text.text);

@@ -28,7 +28,7 @@ public partial class invasion_script : MonoBehaviour
         sound_script.sound_singleton.pop_open_play();
 
 
-        // Map 1 covers stages 1 to 38. csstle_hp_num_int always equals the stage number, and the
+        // Map 1 covers stages 1 to 38. castle_stage_num is set to the stage number, and the
         // health formula after the chain uses it. castle_select_num picks the stage kind: 0 is a
         // monster stage, 1 is a mana stage, and 2 to 5 is a gold stage whose look is chosen at
         // random.
@@ -41,7 +41,7 @@ public partial class invasion_script : MonoBehaviour
                 // in the pop-up text.
                 select_pop_gold = castle_1_1_gold;
                 castle_select_num = 2;
-                csstle_hp_num_int = 1;
+                castle_stage_num = 1;
                 if (game_manager_script.invasion_clear_int == 0)
                 {
                     invasion_pop.SetActive(true);
@@ -54,7 +54,7 @@ public partial class invasion_script : MonoBehaviour
                 // indexes the thumbnail sprite and the monster name further down. They do not
                 // assign select_pop_gold.
                 castle_select_num = 0;
-                csstle_hp_num_int = 2;
+                castle_stage_num = 2;
                 monster_new_get_number = 4;
                 if (game_manager_script.invasion_clear_int == 1)
                 {
@@ -66,7 +66,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_3_gold;
                 castle_select_num = 4;
-                csstle_hp_num_int = 3;
+                castle_stage_num = 3;
                 if (game_manager_script.invasion_clear_int == 2)
                 {
                     invasion_pop.SetActive(true);
@@ -75,7 +75,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "4")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 4;
+                castle_stage_num = 4;
                 monster_new_get_number = 5;
                 if (game_manager_script.invasion_clear_int == 3)
                 {
@@ -86,7 +86,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_5_gold;
                 castle_select_num = 3;
-                csstle_hp_num_int = 5;
+                castle_stage_num = 5;
                 if (game_manager_script.invasion_clear_int == 4)
                 {
                     invasion_pop.SetActive(true);
@@ -96,7 +96,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_6_gold;
                 castle_select_num = 5;
-                csstle_hp_num_int = 6;
+                castle_stage_num = 6;
                 if (game_manager_script.invasion_clear_int == 5)
                 {
                     invasion_pop.SetActive(true);
@@ -105,7 +105,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "7")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 7;
+                castle_stage_num = 7;
                 monster_new_get_number = 6;
                 if (game_manager_script.invasion_clear_int == 6)
                 {
@@ -119,7 +119,7 @@ public partial class invasion_script : MonoBehaviour
                 // or 5. It is drawn again on every tap, so the same castle can change its look
                 // between taps.
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 8;
+                castle_stage_num = 8;
                 if (game_manager_script.invasion_clear_int == 7)
                 {
                     invasion_pop.SetActive(true);
@@ -129,7 +129,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_9_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 9;
+                castle_stage_num = 9;
                 if (game_manager_script.invasion_clear_int == 8)
                 {
                     invasion_pop.SetActive(true);
@@ -138,7 +138,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "10")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 10;
+                castle_stage_num = 10;
                 monster_new_get_number = 7;
                 if (game_manager_script.invasion_clear_int == 9)
                 {
@@ -149,7 +149,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_11_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 11;
+                castle_stage_num = 11;
 
                 if (game_manager_script.invasion_clear_int == 10)
                 {
@@ -160,7 +160,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_12_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 12;
+                castle_stage_num = 12;
                 if (game_manager_script.invasion_clear_int == 11)
                 {
                     invasion_pop.SetActive(true);
@@ -170,7 +170,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_13_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 13;
+                castle_stage_num = 13;
                 if (game_manager_script.invasion_clear_int == 12)
                 {
                     invasion_pop.SetActive(true);
@@ -179,7 +179,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "14")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 14;
+                castle_stage_num = 14;
                 monster_new_get_number = 8;
                 if (game_manager_script.invasion_clear_int == 13)
                 {
@@ -192,7 +192,7 @@ public partial class invasion_script : MonoBehaviour
                 // select_pop_gold, and the mana icon is switched on further down.
                 select_pop_gold = castle_1_15_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 15;
+                castle_stage_num = 15;
                 if (game_manager_script.invasion_clear_int == 14)
                 {
                     invasion_pop.SetActive(true);
@@ -202,7 +202,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_16_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 16;
+                castle_stage_num = 16;
                 if (game_manager_script.invasion_clear_int == 15)
                 {
                     invasion_pop.SetActive(true);
@@ -213,7 +213,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_17_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 17;
+                castle_stage_num = 17;
                 if (game_manager_script.invasion_clear_int == 16)
                 {
                     invasion_pop.SetActive(true);
@@ -222,7 +222,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "18")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 18;
+                castle_stage_num = 18;
                 monster_new_get_number = 9;
                 if (game_manager_script.invasion_clear_int == 17)
                 {
@@ -233,7 +233,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_19_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 19;
+                castle_stage_num = 19;
                 if (game_manager_script.invasion_clear_int == 18)
                 {
                     invasion_pop.SetActive(true);
@@ -243,7 +243,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_20_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 20;
+                castle_stage_num = 20;
                 if (game_manager_script.invasion_clear_int == 19)
                 {
                     invasion_pop.SetActive(true);
@@ -253,7 +253,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_21_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 21;
+                castle_stage_num = 21;
                 if (game_manager_script.invasion_clear_int == 20)
                 {
                     invasion_pop.SetActive(true);
@@ -262,7 +262,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "22")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 22;
+                castle_stage_num = 22;
                 monster_new_get_number = 10;
                 if (game_manager_script.invasion_clear_int == 21)
                 {
@@ -273,7 +273,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_23_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 23;
+                castle_stage_num = 23;
                 if (game_manager_script.invasion_clear_int == 22)
                 {
                     invasion_pop.SetActive(true);
@@ -283,7 +283,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_24_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 24;
+                castle_stage_num = 24;
                 if (game_manager_script.invasion_clear_int == 23)
                 {
                     invasion_pop.SetActive(true);
@@ -293,7 +293,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_25_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 25;
+                castle_stage_num = 25;
                 if (game_manager_script.invasion_clear_int == 24)
                 {
                     invasion_pop.SetActive(true);
@@ -302,7 +302,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "26")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 26;
+                castle_stage_num = 26;
                 monster_new_get_number = 11;
                 if (game_manager_script.invasion_clear_int == 25)
                 {
@@ -313,7 +313,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_27_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 27;
+                castle_stage_num = 27;
                 if (game_manager_script.invasion_clear_int == 26)
                 {
                     invasion_pop.SetActive(true);
@@ -323,7 +323,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_28_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 28;
+                castle_stage_num = 28;
                 if (game_manager_script.invasion_clear_int == 27)
                 {
                     invasion_pop.SetActive(true);
@@ -333,7 +333,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_29_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 29;
+                castle_stage_num = 29;
                 if (game_manager_script.invasion_clear_int == 28)
                 {
                     invasion_pop.SetActive(true);
@@ -342,7 +342,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "30")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 30;
+                castle_stage_num = 30;
                 monster_new_get_number = 12;
                 if (game_manager_script.invasion_clear_int == 29)
                 {
@@ -353,7 +353,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_31_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 31;
+                castle_stage_num = 31;
                 if (game_manager_script.invasion_clear_int == 30)
                 {
                     invasion_pop.SetActive(true);
@@ -364,7 +364,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_32_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 32;
+                castle_stage_num = 32;
 
                 if (game_manager_script.invasion_clear_int == 31)
                 {
@@ -375,7 +375,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_33_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 33;
+                castle_stage_num = 33;
                 if (game_manager_script.invasion_clear_int == 32)
                 {
                     invasion_pop.SetActive(true);
@@ -384,7 +384,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "34")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 34;
+                castle_stage_num = 34;
                 monster_new_get_number = 13;
                 if (game_manager_script.invasion_clear_int == 33)
                 {
@@ -395,7 +395,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_35_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 35;
+                castle_stage_num = 35;
                 if (game_manager_script.invasion_clear_int == 34)
                 {
                     invasion_pop.SetActive(true);
@@ -405,7 +405,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "36")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 36;
+                castle_stage_num = 36;
                 monster_new_get_number = 14;
                 if (game_manager_script.invasion_clear_int == 35)
                 {
@@ -416,7 +416,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_1_37_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 37;
+                castle_stage_num = 37;
                 if (game_manager_script.invasion_clear_int == 36)
                 {
                     invasion_pop.SetActive(true);
@@ -425,7 +425,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "38")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 38;
+                castle_stage_num = 38;
                 monster_new_get_number = 15;
                 if (game_manager_script.invasion_clear_int == 37)
                 {
@@ -440,11 +440,11 @@ public partial class invasion_script : MonoBehaviour
             // castle_select_string drives the pop-up look chosen after the map blocks. Every tap
             // that reaches a map block sets it, including the tower keys.
             castle_select_string = what;
-            // For map 1 the formula works out to 300 + 7.8·n³ + n⁴, where n is csstle_hp_num_int.
+            // For map 1 the formula works out to 300 + 7.8·n³ + n⁴, where n is castle_stage_num.
             // The 0.13m literal makes the sum decimal. For n = 1 it gives 300 + 7.8 + 1 = 308.8.
             // For n = 10 it gives 300 + 7800 + 10000 = 18100. For n = 38 it gives 300 + 428001.6 +
             // 2085136 = 2513437.6.
-            castle_invasion_hp_max = 300 + (60 * csstle_hp_num_int * csstle_hp_num_int) * (csstle_hp_num_int * 0.13m) + csstle_hp_num_int * csstle_hp_num_int * csstle_hp_num_int * csstle_hp_num_int;
+            castle_invasion_hp_max = 300 + (60 * castle_stage_num * castle_stage_num) * (castle_stage_num * 0.13m) + castle_stage_num * castle_stage_num * castle_stage_num * castle_stage_num;
 
         }
 
@@ -457,7 +457,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_1_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 39;
+                castle_stage_num = 39;
                 if (game_manager_script.invasion_clear_int == 38)
                 {
                     invasion_pop.SetActive(true);
@@ -468,7 +468,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_2_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 40;
+                castle_stage_num = 40;
                 if (game_manager_script.invasion_clear_int == 39)
                 {
                     invasion_pop.SetActive(true);
@@ -479,7 +479,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_3_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 41;
+                castle_stage_num = 41;
                 if (game_manager_script.invasion_clear_int == 40)
                 {
                     invasion_pop.SetActive(true);
@@ -489,7 +489,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_4_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 42;
+                castle_stage_num = 42;
                 if (game_manager_script.invasion_clear_int == 41)
                 {
                     invasion_pop.SetActive(true);
@@ -498,7 +498,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "43")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 43;
+                castle_stage_num = 43;
                 monster_new_get_number = 16;
                 if (game_manager_script.invasion_clear_int == 42)
                 {
@@ -509,7 +509,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_6_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 44;
+                castle_stage_num = 44;
                 if (game_manager_script.invasion_clear_int == 43)
                 {
                     invasion_pop.SetActive(true);
@@ -519,7 +519,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_7_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 45;
+                castle_stage_num = 45;
                 if (game_manager_script.invasion_clear_int == 44)
                 {
                     invasion_pop.SetActive(true);
@@ -529,7 +529,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_8_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 46;
+                castle_stage_num = 46;
                 if (game_manager_script.invasion_clear_int == 45)
                 {
                     invasion_pop.SetActive(true);
@@ -539,7 +539,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_9_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 47;
+                castle_stage_num = 47;
                 if (game_manager_script.invasion_clear_int == 46)
                 {
                     invasion_pop.SetActive(true);
@@ -548,7 +548,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "48")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 48;
+                castle_stage_num = 48;
                 monster_new_get_number = 17;
                 if (game_manager_script.invasion_clear_int == 47)
                 {
@@ -559,7 +559,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_11_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 49;
+                castle_stage_num = 49;
                 if (game_manager_script.invasion_clear_int == 48)
                 {
                     invasion_pop.SetActive(true);
@@ -569,7 +569,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_12_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 50;
+                castle_stage_num = 50;
                 if (game_manager_script.invasion_clear_int == 49)
                 {
                     invasion_pop.SetActive(true);
@@ -579,7 +579,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_13_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 51;
+                castle_stage_num = 51;
                 if (game_manager_script.invasion_clear_int == 50)
                 {
                     invasion_pop.SetActive(true);
@@ -589,7 +589,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_14_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 52;
+                castle_stage_num = 52;
                 if (game_manager_script.invasion_clear_int == 51)
                 {
                     invasion_pop.SetActive(true);
@@ -598,7 +598,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "53")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 53;
+                castle_stage_num = 53;
                 monster_new_get_number = 18;
                 if (game_manager_script.invasion_clear_int == 52)
                 {
@@ -609,7 +609,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_16_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 54;
+                castle_stage_num = 54;
                 if (game_manager_script.invasion_clear_int == 53)
                 {
                     invasion_pop.SetActive(true);
@@ -619,7 +619,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_17_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 55;
+                castle_stage_num = 55;
                 if (game_manager_script.invasion_clear_int == 54)
                 {
                     invasion_pop.SetActive(true);
@@ -630,7 +630,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_18_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 56;
+                castle_stage_num = 56;
                 if (game_manager_script.invasion_clear_int == 55)
                 {
                     invasion_pop.SetActive(true);
@@ -640,7 +640,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_19_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 57;
+                castle_stage_num = 57;
                 if (game_manager_script.invasion_clear_int == 56)
                 {
                     invasion_pop.SetActive(true);
@@ -649,7 +649,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "58")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 58;
+                castle_stage_num = 58;
                 monster_new_get_number = 19;
                 if (game_manager_script.invasion_clear_int == 57)
                 {
@@ -660,7 +660,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_21_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 59;
+                castle_stage_num = 59;
                 if (game_manager_script.invasion_clear_int == 58)
                 {
                     invasion_pop.SetActive(true);
@@ -670,7 +670,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_22_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 60;
+                castle_stage_num = 60;
                 if (game_manager_script.invasion_clear_int == 59)
                 {
                     invasion_pop.SetActive(true);
@@ -680,7 +680,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_23_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 61;
+                castle_stage_num = 61;
                 if (game_manager_script.invasion_clear_int == 60)
                 {
                     invasion_pop.SetActive(true);
@@ -690,7 +690,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_24_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 62;
+                castle_stage_num = 62;
                 if (game_manager_script.invasion_clear_int == 61)
                 {
                     invasion_pop.SetActive(true);
@@ -699,7 +699,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "63")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 63;
+                castle_stage_num = 63;
                 monster_new_get_number = 20;
                 if (game_manager_script.invasion_clear_int == 62)
                 {
@@ -710,7 +710,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_26_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 64;
+                castle_stage_num = 64;
                 if (game_manager_script.invasion_clear_int == 63)
                 {
                     invasion_pop.SetActive(true);
@@ -722,7 +722,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_27_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 65;
+                castle_stage_num = 65;
                 if (game_manager_script.invasion_clear_int == 64)
                 {
                     invasion_pop.SetActive(true);
@@ -732,7 +732,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_28_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 66;
+                castle_stage_num = 66;
                 if (game_manager_script.invasion_clear_int == 65)
                 {
                     invasion_pop.SetActive(true);
@@ -742,7 +742,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_29_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 67;
+                castle_stage_num = 67;
                 if (game_manager_script.invasion_clear_int == 66)
                 {
                     invasion_pop.SetActive(true);
@@ -751,7 +751,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "68")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 68;
+                castle_stage_num = 68;
                 monster_new_get_number = 21;
                 if (game_manager_script.invasion_clear_int == 67)
                 {
@@ -762,7 +762,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_31_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 69;
+                castle_stage_num = 69;
                 if (game_manager_script.invasion_clear_int == 68)
                 {
                     invasion_pop.SetActive(true);
@@ -772,7 +772,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_32_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 70;
+                castle_stage_num = 70;
                 if (game_manager_script.invasion_clear_int == 69)
                 {
                     invasion_pop.SetActive(true);
@@ -785,7 +785,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_33_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 71;
+                castle_stage_num = 71;
                 if (game_manager_script.invasion_clear_int == 70)
                 {
                     invasion_pop.SetActive(true);
@@ -794,7 +794,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "72")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 72;
+                castle_stage_num = 72;
                 monster_new_get_number = 22;
                 if (game_manager_script.invasion_clear_int == 71)
                 {
@@ -805,7 +805,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_35_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 73;
+                castle_stage_num = 73;
                 if (game_manager_script.invasion_clear_int == 72)
                 {
                     invasion_pop.SetActive(true);
@@ -815,7 +815,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_36_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 74;
+                castle_stage_num = 74;
                 if (game_manager_script.invasion_clear_int == 73)
                 {
                     invasion_pop.SetActive(true);
@@ -826,7 +826,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_2_37_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 75;
+                castle_stage_num = 75;
                 if (game_manager_script.invasion_clear_int == 74)
                 {
                     invasion_pop.SetActive(true);
@@ -835,7 +835,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "76")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 76;
+                castle_stage_num = 76;
                 monster_new_get_number = 23;
                 if (game_manager_script.invasion_clear_int == 75)
                 {
@@ -853,7 +853,7 @@ public partial class invasion_script : MonoBehaviour
             invasion_castle_hp_plus_set();
             // The map 2 formula is (520 + 2·plus) · 0.1 · n³. With plus = 0 and n = 39 it gives 52
             // · 59319 = 3084588. Each point of plus adds 0.2 · n³.
-            castle_invasion_hp_max = (520 + invasion_castle_hp_plus * 2) * (csstle_hp_num_int * csstle_hp_num_int * (csstle_hp_num_int * 0.1m));
+            castle_invasion_hp_max = (520 + invasion_castle_hp_plus * 2) * (castle_stage_num * castle_stage_num * (castle_stage_num * 0.1m));
 
         }
         // Map 3 covers stages 77 to 114. Its first stage also requires a player level.
@@ -864,7 +864,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_1_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 77;
+                castle_stage_num = 77;
                 // Entering map 3 needs both conditions: all 76 earlier stages cleared and player
                 // level 150 or more. If only the level is short, the level notice opens instead of
                 // the stage pop-up.
@@ -888,7 +888,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_2_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 78;
+                castle_stage_num = 78;
                 if (game_manager_script.invasion_clear_int == 77)
                 {
                     invasion_pop.SetActive(true);
@@ -899,7 +899,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_3_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 79;
+                castle_stage_num = 79;
                 if (game_manager_script.invasion_clear_int == 78)
                 {
                     invasion_pop.SetActive(true);
@@ -909,7 +909,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_4_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 80;
+                castle_stage_num = 80;
                 if (game_manager_script.invasion_clear_int == 79)
                 {
                     invasion_pop.SetActive(true);
@@ -918,7 +918,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "81")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 81;
+                castle_stage_num = 81;
                 monster_new_get_number = 24;
                 if (game_manager_script.invasion_clear_int == 80)
                 {
@@ -929,7 +929,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_6_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 82;
+                castle_stage_num = 82;
                 if (game_manager_script.invasion_clear_int == 81)
                 {
                     invasion_pop.SetActive(true);
@@ -939,7 +939,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_7_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 83;
+                castle_stage_num = 83;
                 if (game_manager_script.invasion_clear_int == 82)
                 {
                     invasion_pop.SetActive(true);
@@ -949,7 +949,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_8_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 84;
+                castle_stage_num = 84;
                 if (game_manager_script.invasion_clear_int == 83)
                 {
                     invasion_pop.SetActive(true);
@@ -959,7 +959,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_9_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 85;
+                castle_stage_num = 85;
                 if (game_manager_script.invasion_clear_int == 84)
                 {
                     invasion_pop.SetActive(true);
@@ -968,7 +968,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "86")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 86;
+                castle_stage_num = 86;
                 monster_new_get_number = 25;
                 if (game_manager_script.invasion_clear_int == 85)
                 {
@@ -979,7 +979,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_11_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 87;
+                castle_stage_num = 87;
                 if (game_manager_script.invasion_clear_int == 86)
                 {
                     invasion_pop.SetActive(true);
@@ -989,7 +989,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_12_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 88;
+                castle_stage_num = 88;
                 if (game_manager_script.invasion_clear_int == 87)
                 {
                     invasion_pop.SetActive(true);
@@ -999,7 +999,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_13_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 89;
+                castle_stage_num = 89;
                 if (game_manager_script.invasion_clear_int == 88)
                 {
                     invasion_pop.SetActive(true);
@@ -1009,7 +1009,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_14_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 90;
+                castle_stage_num = 90;
                 if (game_manager_script.invasion_clear_int == 89)
                 {
                     invasion_pop.SetActive(true);
@@ -1018,7 +1018,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "91")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 91;
+                castle_stage_num = 91;
                 monster_new_get_number = 26;
                 if (game_manager_script.invasion_clear_int == 90)
                 {
@@ -1029,7 +1029,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_16_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 92;
+                castle_stage_num = 92;
                 if (game_manager_script.invasion_clear_int == 91)
                 {
                     invasion_pop.SetActive(true);
@@ -1039,7 +1039,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_17_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 93;
+                castle_stage_num = 93;
                 if (game_manager_script.invasion_clear_int == 92)
                 {
                     invasion_pop.SetActive(true);
@@ -1050,7 +1050,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_18_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 94;
+                castle_stage_num = 94;
                 if (game_manager_script.invasion_clear_int == 93)
                 {
                     invasion_pop.SetActive(true);
@@ -1060,7 +1060,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_19_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 95;
+                castle_stage_num = 95;
                 if (game_manager_script.invasion_clear_int == 94)
                 {
                     invasion_pop.SetActive(true);
@@ -1069,7 +1069,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "96")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 96;
+                castle_stage_num = 96;
                 monster_new_get_number = 27;
                 if (game_manager_script.invasion_clear_int == 95)
                 {
@@ -1080,7 +1080,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_21_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 97;
+                castle_stage_num = 97;
                 if (game_manager_script.invasion_clear_int == 96)
                 {
                     invasion_pop.SetActive(true);
@@ -1090,7 +1090,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_22_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 98;
+                castle_stage_num = 98;
                 if (game_manager_script.invasion_clear_int == 97)
                 {
                     invasion_pop.SetActive(true);
@@ -1100,7 +1100,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_23_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 99;
+                castle_stage_num = 99;
                 if (game_manager_script.invasion_clear_int == 98)
                 {
                     invasion_pop.SetActive(true);
@@ -1110,7 +1110,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_24_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 100;
+                castle_stage_num = 100;
                 if (game_manager_script.invasion_clear_int == 99)
                 {
                     invasion_pop.SetActive(true);
@@ -1119,7 +1119,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "101")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 101;
+                castle_stage_num = 101;
                 monster_new_get_number = 28;
                 if (game_manager_script.invasion_clear_int == 100)
                 {
@@ -1130,7 +1130,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_26_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 102;
+                castle_stage_num = 102;
                 if (game_manager_script.invasion_clear_int == 101)
                 {
                     invasion_pop.SetActive(true);
@@ -1141,7 +1141,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_27_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 103;
+                castle_stage_num = 103;
                 if (game_manager_script.invasion_clear_int == 102)
                 {
                     invasion_pop.SetActive(true);
@@ -1151,7 +1151,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_28_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 104;
+                castle_stage_num = 104;
                 if (game_manager_script.invasion_clear_int == 103)
                 {
                     invasion_pop.SetActive(true);
@@ -1161,7 +1161,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_29_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 105;
+                castle_stage_num = 105;
                 if (game_manager_script.invasion_clear_int == 104)
                 {
                     invasion_pop.SetActive(true);
@@ -1170,7 +1170,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "106")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 106;
+                castle_stage_num = 106;
                 monster_new_get_number = 29;
                 if (game_manager_script.invasion_clear_int == 105)
                 {
@@ -1181,7 +1181,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_31_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 107;
+                castle_stage_num = 107;
                 if (game_manager_script.invasion_clear_int == 106)
                 {
                     invasion_pop.SetActive(true);
@@ -1194,7 +1194,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_32_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 108;
+                castle_stage_num = 108;
 
                 if (game_manager_script.invasion_clear_int == 107)
                 {
@@ -1205,7 +1205,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_33_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 109;
+                castle_stage_num = 109;
                 if (game_manager_script.invasion_clear_int == 108)
                 {
                     invasion_pop.SetActive(true);
@@ -1214,7 +1214,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "110")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 110;
+                castle_stage_num = 110;
                 monster_new_get_number = 30;
                 if (game_manager_script.invasion_clear_int == 109)
                 {
@@ -1225,7 +1225,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_35_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 111;
+                castle_stage_num = 111;
                 if (game_manager_script.invasion_clear_int == 110)
                 {
                     invasion_pop.SetActive(true);
@@ -1236,7 +1236,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_36_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 112;
+                castle_stage_num = 112;
                 if (game_manager_script.invasion_clear_int == 111)
                 {
                     invasion_pop.SetActive(true);
@@ -1247,7 +1247,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_3_37_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 113;
+                castle_stage_num = 113;
                 if (game_manager_script.invasion_clear_int == 112)
                 {
                     invasion_pop.SetActive(true);
@@ -1256,7 +1256,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "114")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 114;
+                castle_stage_num = 114;
                 monster_new_get_number = 31;
                 if (game_manager_script.invasion_clear_int == 113)
                 {
@@ -1272,7 +1272,7 @@ public partial class invasion_script : MonoBehaviour
             invasion_castle_hp_plus_set();
             // The map 3 formula is (900 + 5·plus) · 0.02 · n⁴. With plus = 0 and n = 77 it gives
             // 18 · 35153041 = 632754738.
-            castle_invasion_hp_max = (900 + invasion_castle_hp_plus * 5) * (csstle_hp_num_int * csstle_hp_num_int * csstle_hp_num_int * (csstle_hp_num_int * 0.02m));
+            castle_invasion_hp_max = (900 + invasion_castle_hp_plus * 5) * (castle_stage_num * castle_stage_num * castle_stage_num * (castle_stage_num * 0.02m));
 
 
         }
@@ -1284,7 +1284,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_1_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 115;
+                castle_stage_num = 115;
                 // The first stage of map 4 opens only once stage 114 is cleared and the player is
                 // at level 350 or more. Otherwise the level notice for map 4 is shown.
                 if (game_manager_script.invasion_clear_int == 114)
@@ -1306,7 +1306,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_2_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 116;
+                castle_stage_num = 116;
                 if (game_manager_script.invasion_clear_int == 115)
                 {
                     invasion_pop.SetActive(true);
@@ -1317,7 +1317,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_3_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 117;
+                castle_stage_num = 117;
                 if (game_manager_script.invasion_clear_int == 116)
                 {
                     invasion_pop.SetActive(true);
@@ -1327,7 +1327,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_4_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 118;
+                castle_stage_num = 118;
                 if (game_manager_script.invasion_clear_int == 117)
                 {
                     invasion_pop.SetActive(true);
@@ -1336,7 +1336,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "119")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 119;
+                castle_stage_num = 119;
                 monster_new_get_number = 32;
                 if (game_manager_script.invasion_clear_int == 118)
                 {
@@ -1347,7 +1347,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_6_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 120;
+                castle_stage_num = 120;
                 if (game_manager_script.invasion_clear_int == 119)
                 {
                     invasion_pop.SetActive(true);
@@ -1357,7 +1357,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_7_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 121;
+                castle_stage_num = 121;
                 if (game_manager_script.invasion_clear_int == 120)
                 {
                     invasion_pop.SetActive(true);
@@ -1367,7 +1367,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_8_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 122;
+                castle_stage_num = 122;
                 if (game_manager_script.invasion_clear_int == 121)
                 {
                     invasion_pop.SetActive(true);
@@ -1377,7 +1377,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_9_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 123;
+                castle_stage_num = 123;
                 if (game_manager_script.invasion_clear_int == 122)
                 {
                     invasion_pop.SetActive(true);
@@ -1386,7 +1386,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "124")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 124;
+                castle_stage_num = 124;
                 monster_new_get_number = 33;
                 if (game_manager_script.invasion_clear_int == 123)
                 {
@@ -1397,7 +1397,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_11_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 125;
+                castle_stage_num = 125;
                 if (game_manager_script.invasion_clear_int == 124)
                 {
                     invasion_pop.SetActive(true);
@@ -1408,7 +1408,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_12_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 126;
+                castle_stage_num = 126;
                 if (game_manager_script.invasion_clear_int == 125)
                 {
                     invasion_pop.SetActive(true);
@@ -1419,7 +1419,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_13_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 127;
+                castle_stage_num = 127;
                 if (game_manager_script.invasion_clear_int == 126)
                 {
                     invasion_pop.SetActive(true);
@@ -1429,7 +1429,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_14_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 128;
+                castle_stage_num = 128;
                 if (game_manager_script.invasion_clear_int == 127)
                 {
                     invasion_pop.SetActive(true);
@@ -1438,7 +1438,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "129")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 129;
+                castle_stage_num = 129;
                 monster_new_get_number = 34;
                 if (game_manager_script.invasion_clear_int == 128)
                 {
@@ -1449,7 +1449,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_16_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 130;
+                castle_stage_num = 130;
                 if (game_manager_script.invasion_clear_int == 129)
                 {
                     invasion_pop.SetActive(true);
@@ -1459,7 +1459,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_17_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 131;
+                castle_stage_num = 131;
                 if (game_manager_script.invasion_clear_int == 130)
                 {
                     invasion_pop.SetActive(true);
@@ -1470,7 +1470,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_18_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 132;
+                castle_stage_num = 132;
                 if (game_manager_script.invasion_clear_int == 131)
                 {
                     invasion_pop.SetActive(true);
@@ -1480,7 +1480,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_19_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 133;
+                castle_stage_num = 133;
                 if (game_manager_script.invasion_clear_int == 132)
                 {
                     invasion_pop.SetActive(true);
@@ -1489,7 +1489,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "134")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 134;
+                castle_stage_num = 134;
                 monster_new_get_number = 35;
                 if (game_manager_script.invasion_clear_int == 133)
                 {
@@ -1500,7 +1500,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_21_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 135;
+                castle_stage_num = 135;
                 if (game_manager_script.invasion_clear_int == 134)
                 {
                     invasion_pop.SetActive(true);
@@ -1510,7 +1510,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_22_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 136;
+                castle_stage_num = 136;
                 if (game_manager_script.invasion_clear_int == 135)
                 {
                     invasion_pop.SetActive(true);
@@ -1520,7 +1520,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_23_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 137;
+                castle_stage_num = 137;
                 if (game_manager_script.invasion_clear_int == 136)
                 {
                     invasion_pop.SetActive(true);
@@ -1530,7 +1530,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_24_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 138;
+                castle_stage_num = 138;
                 if (game_manager_script.invasion_clear_int == 137)
                 {
                     invasion_pop.SetActive(true);
@@ -1539,7 +1539,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "139")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 139;
+                castle_stage_num = 139;
                 monster_new_get_number = 36;
                 if (game_manager_script.invasion_clear_int == 138)
                 {
@@ -1550,7 +1550,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_26_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 140;
+                castle_stage_num = 140;
                 if (game_manager_script.invasion_clear_int == 139)
                 {
                     invasion_pop.SetActive(true);
@@ -1561,7 +1561,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_27_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 141;
+                castle_stage_num = 141;
                 if (game_manager_script.invasion_clear_int == 140)
                 {
                     invasion_pop.SetActive(true);
@@ -1571,7 +1571,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_28_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 142;
+                castle_stage_num = 142;
                 if (game_manager_script.invasion_clear_int == 141)
                 {
                     invasion_pop.SetActive(true);
@@ -1581,7 +1581,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_29_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 143;
+                castle_stage_num = 143;
                 if (game_manager_script.invasion_clear_int == 142)
                 {
                     invasion_pop.SetActive(true);
@@ -1590,7 +1590,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "144")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 144;
+                castle_stage_num = 144;
                 monster_new_get_number = 37;
                 if (game_manager_script.invasion_clear_int == 143)
                 {
@@ -1601,7 +1601,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_31_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 145;
+                castle_stage_num = 145;
                 if (game_manager_script.invasion_clear_int == 144)
                 {
                     invasion_pop.SetActive(true);
@@ -1612,7 +1612,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_32_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 146;
+                castle_stage_num = 146;
 
                 if (game_manager_script.invasion_clear_int == 145)
                 {
@@ -1623,7 +1623,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_33_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 147;
+                castle_stage_num = 147;
                 if (game_manager_script.invasion_clear_int == 146)
                 {
                     invasion_pop.SetActive(true);
@@ -1632,7 +1632,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "148")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 148;
+                castle_stage_num = 148;
                 monster_new_get_number = 38;
                 if (game_manager_script.invasion_clear_int == 147)
                 {
@@ -1643,7 +1643,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_35_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 149;
+                castle_stage_num = 149;
                 if (game_manager_script.invasion_clear_int == 148)
                 {
                     invasion_pop.SetActive(true);
@@ -1653,7 +1653,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_36_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 150;
+                castle_stage_num = 150;
                 if (game_manager_script.invasion_clear_int == 149)
                 {
                     invasion_pop.SetActive(true);
@@ -1663,7 +1663,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_4_37_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 151;
+                castle_stage_num = 151;
                 if (game_manager_script.invasion_clear_int == 150)
                 {
                     invasion_pop.SetActive(true);
@@ -1672,7 +1672,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "152")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 152;
+                castle_stage_num = 152;
                 monster_new_get_number = 39;
                 if (game_manager_script.invasion_clear_int == 151)
                 {
@@ -1688,7 +1688,7 @@ public partial class invasion_script : MonoBehaviour
             invasion_castle_hp_plus_set();
             // The map 4 formula is (1500 + 7·plus) · n⁴ and has no fractional factor. Doubling the
             // stage number multiplies the health by 16.
-            castle_invasion_hp_max = (1500 + invasion_castle_hp_plus * 7) * csstle_hp_num_int * csstle_hp_num_int * csstle_hp_num_int * csstle_hp_num_int;
+            castle_invasion_hp_max = (1500 + invasion_castle_hp_plus * 7) * castle_stage_num * castle_stage_num * castle_stage_num * castle_stage_num;
 
 
 
@@ -1703,7 +1703,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_1_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 153;
+                castle_stage_num = 153;
                 if (game_manager_script.invasion_clear_int == 152)
                 {
                     invasion_pop.SetActive(true);
@@ -1714,7 +1714,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_2_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 154;
+                castle_stage_num = 154;
                 if (game_manager_script.invasion_clear_int == 153)
                 {
                     invasion_pop.SetActive(true);
@@ -1725,7 +1725,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_3_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 155;
+                castle_stage_num = 155;
                 if (game_manager_script.invasion_clear_int == 154)
                 {
                     invasion_pop.SetActive(true);
@@ -1735,7 +1735,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_4_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 156;
+                castle_stage_num = 156;
                 if (game_manager_script.invasion_clear_int == 155)
                 {
                     invasion_pop.SetActive(true);
@@ -1744,7 +1744,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "157")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 157;
+                castle_stage_num = 157;
                 monster_new_get_number = 40;
                 if (game_manager_script.invasion_clear_int == 156)
                 {
@@ -1755,7 +1755,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_6_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 158;
+                castle_stage_num = 158;
                 if (game_manager_script.invasion_clear_int == 157)
                 {
                     invasion_pop.SetActive(true);
@@ -1765,7 +1765,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_7_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 159;
+                castle_stage_num = 159;
                 if (game_manager_script.invasion_clear_int == 158)
                 {
                     invasion_pop.SetActive(true);
@@ -1775,7 +1775,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_8_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 160;
+                castle_stage_num = 160;
                 if (game_manager_script.invasion_clear_int == 159)
                 {
                     invasion_pop.SetActive(true);
@@ -1785,7 +1785,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_9_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 161;
+                castle_stage_num = 161;
                 if (game_manager_script.invasion_clear_int == 160)
                 {
                     invasion_pop.SetActive(true);
@@ -1794,7 +1794,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "162")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 162;
+                castle_stage_num = 162;
                 monster_new_get_number = 41;
                 if (game_manager_script.invasion_clear_int == 161)
                 {
@@ -1805,7 +1805,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_11_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 163;
+                castle_stage_num = 163;
                 if (game_manager_script.invasion_clear_int == 162)
                 {
                     invasion_pop.SetActive(true);
@@ -1816,7 +1816,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_12_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 164;
+                castle_stage_num = 164;
                 if (game_manager_script.invasion_clear_int == 163)
                 {
                     invasion_pop.SetActive(true);
@@ -1827,7 +1827,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_13_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 165;
+                castle_stage_num = 165;
                 if (game_manager_script.invasion_clear_int == 164)
                 {
                     invasion_pop.SetActive(true);
@@ -1837,7 +1837,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_14_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 166;
+                castle_stage_num = 166;
                 if (game_manager_script.invasion_clear_int == 165)
                 {
                     invasion_pop.SetActive(true);
@@ -1846,7 +1846,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "167")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 167;
+                castle_stage_num = 167;
                 monster_new_get_number = 42;
                 if (game_manager_script.invasion_clear_int == 166)
                 {
@@ -1857,7 +1857,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_16_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 168;
+                castle_stage_num = 168;
                 if (game_manager_script.invasion_clear_int == 167)
                 {
                     invasion_pop.SetActive(true);
@@ -1867,7 +1867,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_17_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 169;
+                castle_stage_num = 169;
                 if (game_manager_script.invasion_clear_int == 168)
                 {
                     invasion_pop.SetActive(true);
@@ -1878,7 +1878,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_18_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 170;
+                castle_stage_num = 170;
                 if (game_manager_script.invasion_clear_int == 169)
                 {
                     invasion_pop.SetActive(true);
@@ -1888,7 +1888,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_19_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 171;
+                castle_stage_num = 171;
                 if (game_manager_script.invasion_clear_int == 170)
                 {
                     invasion_pop.SetActive(true);
@@ -1897,7 +1897,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "172")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 172;
+                castle_stage_num = 172;
                 monster_new_get_number = 43;
                 if (game_manager_script.invasion_clear_int == 171)
                 {
@@ -1908,7 +1908,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_21_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 173;
+                castle_stage_num = 173;
                 if (game_manager_script.invasion_clear_int == 172)
                 {
                     invasion_pop.SetActive(true);
@@ -1918,7 +1918,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_22_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 174;
+                castle_stage_num = 174;
                 if (game_manager_script.invasion_clear_int == 173)
                 {
                     invasion_pop.SetActive(true);
@@ -1928,7 +1928,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_23_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 175;
+                castle_stage_num = 175;
                 if (game_manager_script.invasion_clear_int == 174)
                 {
                     invasion_pop.SetActive(true);
@@ -1938,7 +1938,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_24_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 176;
+                castle_stage_num = 176;
                 if (game_manager_script.invasion_clear_int == 175)
                 {
                     invasion_pop.SetActive(true);
@@ -1947,7 +1947,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "177")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 177;
+                castle_stage_num = 177;
                 monster_new_get_number = 44;
                 if (game_manager_script.invasion_clear_int == 176)
                 {
@@ -1958,7 +1958,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_26_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 178;
+                castle_stage_num = 178;
                 if (game_manager_script.invasion_clear_int == 177)
                 {
                     invasion_pop.SetActive(true);
@@ -1970,7 +1970,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_27_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 179;
+                castle_stage_num = 179;
                 if (game_manager_script.invasion_clear_int == 178)
                 {
                     invasion_pop.SetActive(true);
@@ -1980,7 +1980,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_28_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 180;
+                castle_stage_num = 180;
                 if (game_manager_script.invasion_clear_int == 179)
                 {
                     invasion_pop.SetActive(true);
@@ -1990,7 +1990,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_29_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 181;
+                castle_stage_num = 181;
                 if (game_manager_script.invasion_clear_int == 180)
                 {
                     invasion_pop.SetActive(true);
@@ -1999,7 +1999,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "182")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 182;
+                castle_stage_num = 182;
                 monster_new_get_number = 45;
                 if (game_manager_script.invasion_clear_int == 181)
                 {
@@ -2010,7 +2010,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_31_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 183;
+                castle_stage_num = 183;
                 if (game_manager_script.invasion_clear_int == 182)
                 {
                     invasion_pop.SetActive(true);
@@ -2021,7 +2021,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_32_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 184;
+                castle_stage_num = 184;
 
                 if (game_manager_script.invasion_clear_int == 183)
                 {
@@ -2032,7 +2032,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_33_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 185;
+                castle_stage_num = 185;
                 if (game_manager_script.invasion_clear_int == 184)
                 {
                     invasion_pop.SetActive(true);
@@ -2041,7 +2041,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "186")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 186;
+                castle_stage_num = 186;
                 monster_new_get_number = 46;
                 if (game_manager_script.invasion_clear_int == 185)
                 {
@@ -2052,7 +2052,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_35_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 187;
+                castle_stage_num = 187;
                 if (game_manager_script.invasion_clear_int == 186)
                 {
                     invasion_pop.SetActive(true);
@@ -2062,7 +2062,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_36_gold;
                 castle_select_num = Random.Range(2, 6);
-                csstle_hp_num_int = 188;
+                castle_stage_num = 188;
                 if (game_manager_script.invasion_clear_int == 187)
                 {
                     invasion_pop.SetActive(true);
@@ -2072,7 +2072,7 @@ public partial class invasion_script : MonoBehaviour
             {
                 select_pop_gold = castle_5_37_mana;
                 castle_select_num = 1;
-                csstle_hp_num_int = 189;
+                castle_stage_num = 189;
                 if (game_manager_script.invasion_clear_int == 188)
                 {
                     invasion_pop.SetActive(true);
@@ -2081,7 +2081,7 @@ public partial class invasion_script : MonoBehaviour
             else if (what == "190")
             {
                 castle_select_num = 0;
-                csstle_hp_num_int = 190;
+                castle_stage_num = 190;
                 monster_new_get_number = 47;
                 if (game_manager_script.invasion_clear_int == 189)
                 {
@@ -2097,7 +2097,7 @@ public partial class invasion_script : MonoBehaviour
             invasion_castle_hp_plus_set();
             // The map 5 formula is (2000 + 20·plus) · n⁵. Doubling the stage number multiplies the
             // health by 32, so this map grows fastest of all.
-            castle_invasion_hp_max = (2000 + invasion_castle_hp_plus * 20) * csstle_hp_num_int * csstle_hp_num_int * csstle_hp_num_int * csstle_hp_num_int * csstle_hp_num_int;
+            castle_invasion_hp_max = (2000 + invasion_castle_hp_plus * 20) * castle_stage_num * castle_stage_num * castle_stage_num * castle_stage_num * castle_stage_num;
 
         }
         

@@ -10,8 +10,8 @@ public partial class invasion_script : MonoBehaviour
 	{
 		
 		// 城1    A1,A4,A7,A10,A13
-		if (csstle_hp_num_int == 1 || csstle_hp_num_int == 39 || csstle_hp_num_int == 77 
-			              || csstle_hp_num_int == 115 || csstle_hp_num_int == 153)
+		if (castle_stage_num == 1 || castle_stage_num == 39 || castle_stage_num == 77 
+			              || castle_stage_num == 115 || castle_stage_num == 153)
 		{
 
 			// 城耐久力 設定
@@ -21,8 +21,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城2    A2,A5,A8,A11,A14
-		if (csstle_hp_num_int == 2 || csstle_hp_num_int == 40 || csstle_hp_num_int == 78 
-			              || csstle_hp_num_int == 116 || csstle_hp_num_int == 154)
+		if (castle_stage_num == 2 || castle_stage_num == 40 || castle_stage_num == 78 
+			              || castle_stage_num == 116 || castle_stage_num == 154)
 		{
 
 			// 城耐久力 設定
@@ -32,8 +32,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城3    A3,A6,A9,A12,A15
-		if (csstle_hp_num_int == 3 || csstle_hp_num_int == 41 || csstle_hp_num_int == 79 
-			              || csstle_hp_num_int == 117 || csstle_hp_num_int == 155)
+		if (castle_stage_num == 3 || castle_stage_num == 41 || castle_stage_num == 79 
+			              || castle_stage_num == 117 || castle_stage_num == 155)
 		{
 
 			// 城耐久力 設定
@@ -43,8 +43,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城4    B1,B4,B7,B10,B13
-		if (csstle_hp_num_int == 4 || csstle_hp_num_int == 42 || csstle_hp_num_int == 80 
-			              || csstle_hp_num_int == 118 || csstle_hp_num_int == 156)
+		if (castle_stage_num == 4 || castle_stage_num == 42 || castle_stage_num == 80 
+			              || castle_stage_num == 118 || castle_stage_num == 156)
 		{
 
 			// 城耐久力 設定
@@ -54,8 +54,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城5    B2,B5,B8,B11,B14
-		if (csstle_hp_num_int == 5 || csstle_hp_num_int == 43 || csstle_hp_num_int == 81 
-			              || csstle_hp_num_int == 119 || csstle_hp_num_int == 157)
+		if (castle_stage_num == 5 || castle_stage_num == 43 || castle_stage_num == 81 
+			              || castle_stage_num == 119 || castle_stage_num == 157)
 		{
 
 			// 城耐久力 設定
@@ -65,8 +65,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城6    B3,B6,B9,B12,B15
-		if (csstle_hp_num_int == 6 || csstle_hp_num_int == 44 || csstle_hp_num_int == 82 
-			              || csstle_hp_num_int == 120 || csstle_hp_num_int == 158)
+		if (castle_stage_num == 6 || castle_stage_num == 44 || castle_stage_num == 82 
+			              || castle_stage_num == 120 || castle_stage_num == 158)
 		{
 
 			// 城耐久力 設定
@@ -76,8 +76,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城7    C1,C4,C7,C10,C13
-		if (csstle_hp_num_int == 7 || csstle_hp_num_int == 45 || csstle_hp_num_int == 83 
-			              || csstle_hp_num_int == 121 || csstle_hp_num_int == 159)
+		if (castle_stage_num == 7 || castle_stage_num == 45 || castle_stage_num == 83 
+			              || castle_stage_num == 121 || castle_stage_num == 159)
 		{
 
 			// 城耐久力 設定
@@ -87,8 +87,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城8    C2,C5,C8,C11,C14
-		if (csstle_hp_num_int == 8 || csstle_hp_num_int == 46 || csstle_hp_num_int == 84 
-			              || csstle_hp_num_int == 122 || csstle_hp_num_int == 160)
+		if (castle_stage_num == 8 || castle_stage_num == 46 || castle_stage_num == 84 
+			              || castle_stage_num == 122 || castle_stage_num == 160)
 		{
 
 			// 城耐久力 設定
@@ -98,8 +98,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城9    C3,C6,C9,C12,C15
-		if (csstle_hp_num_int == 9 || csstle_hp_num_int == 47 || csstle_hp_num_int == 85 
-			              || csstle_hp_num_int == 123 || csstle_hp_num_int == 161)
+		if (castle_stage_num == 9 || castle_stage_num == 47 || castle_stage_num == 85 
+			              || castle_stage_num == 123 || castle_stage_num == 161)
 		{
 
 			// 城耐久力 設定
@@ -109,8 +109,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城10    D1,D4,D7,D10,D13
-		if (csstle_hp_num_int == 10 || csstle_hp_num_int == 48 || csstle_hp_num_int == 86 
-			              || csstle_hp_num_int == 124 || csstle_hp_num_int == 162)
+		if (castle_stage_num == 10 || castle_stage_num == 48 || castle_stage_num == 86 
+			              || castle_stage_num == 124 || castle_stage_num == 162)
 		{
 
 			// 城耐久力 設定
@@ -120,8 +120,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城11    D2,D5,D8,D11,D14
-		if (csstle_hp_num_int == 11 || csstle_hp_num_int == 49 || csstle_hp_num_int == 87 
-			              || csstle_hp_num_int == 125 || csstle_hp_num_int == 163)
+		if (castle_stage_num == 11 || castle_stage_num == 49 || castle_stage_num == 87 
+			              || castle_stage_num == 125 || castle_stage_num == 163)
 		{
 
 			// 城耐久力 設定
@@ -131,8 +131,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城12    D3,D6,D9,D12,D15
-		if (csstle_hp_num_int == 12 || csstle_hp_num_int == 50 || csstle_hp_num_int == 88 
-			              || csstle_hp_num_int == 126 || csstle_hp_num_int == 164)
+		if (castle_stage_num == 12 || castle_stage_num == 50 || castle_stage_num == 88 
+			              || castle_stage_num == 126 || castle_stage_num == 164)
 		{
 
 			// 城耐久力 設定
@@ -142,8 +142,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城13    E1,E4,E7,E10,E13
-		if (csstle_hp_num_int == 13 || csstle_hp_num_int == 51 || csstle_hp_num_int == 89 
-			              || csstle_hp_num_int == 127 || csstle_hp_num_int == 165)
+		if (castle_stage_num == 13 || castle_stage_num == 51 || castle_stage_num == 89 
+			              || castle_stage_num == 127 || castle_stage_num == 165)
 		{
 
 			// 城耐久力 設定
@@ -153,8 +153,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城14    E2,E5,E8,E11,E14
-		if (csstle_hp_num_int == 14 || csstle_hp_num_int == 52 || csstle_hp_num_int == 90 
-			              || csstle_hp_num_int == 128 || csstle_hp_num_int == 166)
+		if (castle_stage_num == 14 || castle_stage_num == 52 || castle_stage_num == 90 
+			              || castle_stage_num == 128 || castle_stage_num == 166)
 		{
 
 			// 城耐久力 設定
@@ -164,8 +164,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城15    E3,E6,E9,E12,E15
-		if (csstle_hp_num_int == 15 || csstle_hp_num_int == 53 || csstle_hp_num_int == 91 
-			              || csstle_hp_num_int == 129 || csstle_hp_num_int == 167)
+		if (castle_stage_num == 15 || castle_stage_num == 53 || castle_stage_num == 91 
+			              || castle_stage_num == 129 || castle_stage_num == 167)
 		{
 
 			// 城耐久力 設定
@@ -175,8 +175,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城16    F1,F4,F7,F10,F13
-		if (csstle_hp_num_int == 16 || csstle_hp_num_int == 54 || csstle_hp_num_int == 92 
-			              || csstle_hp_num_int == 130 || csstle_hp_num_int == 168)
+		if (castle_stage_num == 16 || castle_stage_num == 54 || castle_stage_num == 92 
+			              || castle_stage_num == 130 || castle_stage_num == 168)
 		{
 
 			// 城耐久力 設定
@@ -186,8 +186,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城17    F2,F5,F8,F11,F14
-		if (csstle_hp_num_int == 17 || csstle_hp_num_int == 55 || csstle_hp_num_int == 93 
-			              || csstle_hp_num_int == 131 || csstle_hp_num_int == 169)
+		if (castle_stage_num == 17 || castle_stage_num == 55 || castle_stage_num == 93 
+			              || castle_stage_num == 131 || castle_stage_num == 169)
 		{
 
 			// 城耐久力 設定
@@ -197,8 +197,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城18    F3,F6,F9,F12,F15
-		if (csstle_hp_num_int == 18 || csstle_hp_num_int == 56 || csstle_hp_num_int == 94 
-			              || csstle_hp_num_int == 132 || csstle_hp_num_int == 170)
+		if (castle_stage_num == 18 || castle_stage_num == 56 || castle_stage_num == 94 
+			              || castle_stage_num == 132 || castle_stage_num == 170)
 		{
 
 			// 城耐久力 設定
@@ -208,8 +208,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城19    G1,G4,G7,G10,G13
-		if (csstle_hp_num_int == 19 || csstle_hp_num_int == 57 || csstle_hp_num_int == 95 
-			              || csstle_hp_num_int == 133 || csstle_hp_num_int == 171)
+		if (castle_stage_num == 19 || castle_stage_num == 57 || castle_stage_num == 95 
+			              || castle_stage_num == 133 || castle_stage_num == 171)
 		{
 
 			// 城耐久力 設定
@@ -219,8 +219,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城20    G2,G5,G8,G11,G14
-		if (csstle_hp_num_int == 20 || csstle_hp_num_int == 58 || csstle_hp_num_int == 96 
-			              || csstle_hp_num_int == 134 || csstle_hp_num_int == 172)
+		if (castle_stage_num == 20 || castle_stage_num == 58 || castle_stage_num == 96 
+			              || castle_stage_num == 134 || castle_stage_num == 172)
 		{
 
 			// 城耐久力 設定
@@ -230,8 +230,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城21    G3,G6,G9,G12,G15
-		if (csstle_hp_num_int == 21 || csstle_hp_num_int == 59 || csstle_hp_num_int == 97 
-			              || csstle_hp_num_int == 135 || csstle_hp_num_int == 173)
+		if (castle_stage_num == 21 || castle_stage_num == 59 || castle_stage_num == 97 
+			              || castle_stage_num == 135 || castle_stage_num == 173)
 		{
 
 			// 城耐久力 設定
@@ -241,8 +241,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城22    H1,H4,H7,H10,H13
-		if (csstle_hp_num_int == 22 || csstle_hp_num_int == 60 || csstle_hp_num_int == 98 
-			              || csstle_hp_num_int == 136 || csstle_hp_num_int == 174)
+		if (castle_stage_num == 22 || castle_stage_num == 60 || castle_stage_num == 98 
+			              || castle_stage_num == 136 || castle_stage_num == 174)
 		{
 
 			// 城耐久力 設定
@@ -252,8 +252,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城23    H2,H5,H8,H11,H14
-		if (csstle_hp_num_int == 23 || csstle_hp_num_int == 61 || csstle_hp_num_int == 99 
-			              || csstle_hp_num_int == 137 || csstle_hp_num_int == 175)
+		if (castle_stage_num == 23 || castle_stage_num == 61 || castle_stage_num == 99 
+			              || castle_stage_num == 137 || castle_stage_num == 175)
 		{
 
 			// 城耐久力 設定
@@ -263,8 +263,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城24    H3,H6,H9,H12,H15
-		if (csstle_hp_num_int == 24 || csstle_hp_num_int == 62 || csstle_hp_num_int == 100 
-			              || csstle_hp_num_int == 138 || csstle_hp_num_int == 176)
+		if (castle_stage_num == 24 || castle_stage_num == 62 || castle_stage_num == 100 
+			              || castle_stage_num == 138 || castle_stage_num == 176)
 		{
 
 			// 城耐久力 設定
@@ -274,8 +274,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城25    I1,I4,I7,I10,I13
-		if (csstle_hp_num_int == 25 || csstle_hp_num_int == 63 || csstle_hp_num_int == 101 
-			              || csstle_hp_num_int == 139 || csstle_hp_num_int == 177)
+		if (castle_stage_num == 25 || castle_stage_num == 63 || castle_stage_num == 101 
+			              || castle_stage_num == 139 || castle_stage_num == 177)
 		{
 
 			// 城耐久力 設定
@@ -285,8 +285,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城26    I2,I5,I8,I11,I14
-		if (csstle_hp_num_int == 26 || csstle_hp_num_int == 64 || csstle_hp_num_int == 102 
-			              || csstle_hp_num_int == 140 || csstle_hp_num_int == 178)
+		if (castle_stage_num == 26 || castle_stage_num == 64 || castle_stage_num == 102 
+			              || castle_stage_num == 140 || castle_stage_num == 178)
 		{
 
 			// 城耐久力 設定
@@ -296,8 +296,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城27    I3,I6,I9,I12,I15
-		if (csstle_hp_num_int == 27 || csstle_hp_num_int == 65 || csstle_hp_num_int == 103 
-			              || csstle_hp_num_int == 141 || csstle_hp_num_int == 179)
+		if (castle_stage_num == 27 || castle_stage_num == 65 || castle_stage_num == 103 
+			              || castle_stage_num == 141 || castle_stage_num == 179)
 		{
 
 			// 城耐久力 設定
@@ -307,8 +307,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城28    J1,J4,J7,J10,J13
-		if (csstle_hp_num_int == 28 || csstle_hp_num_int == 66 || csstle_hp_num_int == 104 
-			              || csstle_hp_num_int == 142 || csstle_hp_num_int == 180)
+		if (castle_stage_num == 28 || castle_stage_num == 66 || castle_stage_num == 104 
+			              || castle_stage_num == 142 || castle_stage_num == 180)
 		{
 
 			// 城耐久力 設定
@@ -318,8 +318,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城29    J2,J5,J8,J11,J14
-		if (csstle_hp_num_int == 29 || csstle_hp_num_int == 67 || csstle_hp_num_int == 105 
-			              || csstle_hp_num_int == 143 || csstle_hp_num_int == 181)
+		if (castle_stage_num == 29 || castle_stage_num == 67 || castle_stage_num == 105 
+			              || castle_stage_num == 143 || castle_stage_num == 181)
 		{
 
 			// 城耐久力 設定
@@ -329,8 +329,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城30    J3,J6,J9,J12,J15
-		if (csstle_hp_num_int == 30 || csstle_hp_num_int == 68 || csstle_hp_num_int == 106 
-			              || csstle_hp_num_int == 144 || csstle_hp_num_int == 182)
+		if (castle_stage_num == 30 || castle_stage_num == 68 || castle_stage_num == 106 
+			              || castle_stage_num == 144 || castle_stage_num == 182)
 		{
 
 			// 城耐久力 設定
@@ -340,8 +340,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城31    K1,K4,K7,K10,K13
-		if (csstle_hp_num_int == 31 || csstle_hp_num_int == 69 || csstle_hp_num_int == 107 
-			              || csstle_hp_num_int == 145 || csstle_hp_num_int == 183)
+		if (castle_stage_num == 31 || castle_stage_num == 69 || castle_stage_num == 107 
+			              || castle_stage_num == 145 || castle_stage_num == 183)
 		{
 
 			// 城耐久力 設定
@@ -351,8 +351,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城32    K2,K5,K8,K11,K14
-		if (csstle_hp_num_int == 32 || csstle_hp_num_int == 70 || csstle_hp_num_int == 108 
-			              || csstle_hp_num_int == 146 || csstle_hp_num_int == 184)
+		if (castle_stage_num == 32 || castle_stage_num == 70 || castle_stage_num == 108 
+			              || castle_stage_num == 146 || castle_stage_num == 184)
 		{
 
 			// 城耐久力 設定
@@ -362,8 +362,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城33    K3,K6,K9,K12,K15
-		if (csstle_hp_num_int == 33 || csstle_hp_num_int == 71 || csstle_hp_num_int == 109 
-			              || csstle_hp_num_int == 147 || csstle_hp_num_int == 185)
+		if (castle_stage_num == 33 || castle_stage_num == 71 || castle_stage_num == 109 
+			              || castle_stage_num == 147 || castle_stage_num == 185)
 		{
 
 			// 城耐久力 設定
@@ -373,8 +373,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城34    L1,L4,L7,L10,L13
-		if (csstle_hp_num_int == 34 || csstle_hp_num_int == 72 || csstle_hp_num_int == 110 
-			              || csstle_hp_num_int == 148 || csstle_hp_num_int == 186)
+		if (castle_stage_num == 34 || castle_stage_num == 72 || castle_stage_num == 110 
+			              || castle_stage_num == 148 || castle_stage_num == 186)
 		{
 
 			// 城耐久力 設定
@@ -384,8 +384,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城35    L2,L5,L8,L11,L14
-		if (csstle_hp_num_int == 35 || csstle_hp_num_int == 73 || csstle_hp_num_int == 111 
-			              || csstle_hp_num_int == 149 || csstle_hp_num_int == 187)
+		if (castle_stage_num == 35 || castle_stage_num == 73 || castle_stage_num == 111 
+			              || castle_stage_num == 149 || castle_stage_num == 187)
 		{
 
 			// 城耐久力 設定
@@ -395,8 +395,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城36    L3,L6,L9,L12,L15
-		if (csstle_hp_num_int == 36 || csstle_hp_num_int == 74 || csstle_hp_num_int == 112 
-			              || csstle_hp_num_int == 150 || csstle_hp_num_int == 188)
+		if (castle_stage_num == 36 || castle_stage_num == 74 || castle_stage_num == 112 
+			              || castle_stage_num == 150 || castle_stage_num == 188)
 		{
 
 			// 城耐久力 設定
@@ -406,8 +406,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城37    M1,M4,M7,M10,M13
-		if (csstle_hp_num_int == 37 || csstle_hp_num_int == 75 || csstle_hp_num_int == 113 
-			              || csstle_hp_num_int == 151 || csstle_hp_num_int == 189)
+		if (castle_stage_num == 37 || castle_stage_num == 75 || castle_stage_num == 113 
+			              || castle_stage_num == 151 || castle_stage_num == 189)
 		{
 
 			// 城耐久力 設定
@@ -417,8 +417,8 @@ public partial class invasion_script : MonoBehaviour
 
 
 		// 城38    M2,M5,M8,M11,M14
-		if (csstle_hp_num_int == 38 || csstle_hp_num_int == 76 || csstle_hp_num_int == 114 
-			              || csstle_hp_num_int == 152 || csstle_hp_num_int == 190)
+		if (castle_stage_num == 38 || castle_stage_num == 76 || castle_stage_num == 114 
+			              || castle_stage_num == 152 || castle_stage_num == 190)
 		{
 
 			// 城耐久力 設定

@@ -512,7 +512,7 @@ public partial class invasion_script : MonoBehaviour
     /// These are decimal, so HP stays an exact whole number far beyond the long range. Turning one
     /// into a float, as for castle_hp_per, needs an explicit cast and loses precision.
     /// </summary>
-    decimal csstle_hp_num_int = 0, csstle_hp_num_int_2 = 0; // 뽑기시 있던 성수 
+    decimal castle_stage_num = 0, castle_stage_num_2 = 0; // 뽑기시 있던 성수 
 
     string castle_select_string;
 
